@@ -4,16 +4,10 @@ using System.Data.SqlClient;
 using GeneXus.Application;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Data.NTier.ADO;
-using GeneXus.Http.Server;
-using GeneXus.Http.Client;
 using GeneXus.Procedure;
-using GeneXus.Submit;
 using GeneXus.Utils;
-using GeneXus.WebControls;
 using System.Threading;
 using GeneXus.XML;
-using GeneXus.Encryption;
 using GeneXus.Http;
 
 namespace GeneXus.Programs {

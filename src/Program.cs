@@ -1,0 +1,65 @@
+using System;
+using System.Globalization;
+
+namespace GeneXus.Programs {
+   /// <summary>
+   /// The start: Program.exe &lt;procedure&gt; &lt;arguments…&gt; runs that procedure once and prints
+   /// its out values, one per line.
+   /// </summary>
+   public static class Program
+   {
+      public static int Main( string[] args )
+      {
+         if ( args.Length == 0 )
+         {
+            Console.Error.WriteLine("usage: Program.exe <procedure> <arguments...>");
+            return 2;
+         }
+         switch ( args[0].ToLowerInvariant() )
+         {
+            case "efacreceverificardigverruc" :
+            {
+               bool valido;
+               new efacreceverificardigverruc().execute(long.Parse(args[1], CultureInfo.InvariantCulture), out valido);
+               Console.WriteLine(valido);
+               return 0;
+            }
+            case "prcgetivatasaminima" :
+            {
+               decimal tasa;
+               new prcgetivatasaminima().execute(Date(args[1]), out tasa);
+               Console.WriteLine(tasa.ToString(CultureInfo.InvariantCulture));
+               return 0;
+            }
+            case "prcconvertirtotal" :
+            {
+               decimal convertido;
+               new prcconvertirtotal().execute(decimal.Parse(args[1], CultureInfo.InvariantCulture), args[2], decimal.Parse(args[3], CultureInfo.InvariantCulture), out convertido);
+               Console.WriteLine(convertido.ToString(CultureInfo.InvariantCulture));
+               return 0;
+            }
+            case "getserverpath" :
+            {
+               String programa = args[1];
+               String ruta = "";
+               new getserverpath().execute(ref programa, ref ruta);
+               Console.WriteLine(ruta);
+               return 0;
+            }
+            case "prcdebugfile" :
+            {
+               new prcdebugfile().execute(args[1], args[2]);
+               return 0;
+            }
+         }
+         Console.Error.WriteLine("unknown procedure: " + args[0]);
+         return 2;
+      }
+
+      /// <summary>yyyy-MM-dd; "" is the empty date.</summary>
+      private static DateTime Date( string text )
+      {
+         return text == "" ? DateTime.MinValue : DateTime.ParseExact(text, "yyyy-MM-dd", CultureInfo.InvariantCulture);
+      }
+   }
+}
