@@ -18,6 +18,46 @@ CREATE TABLE Empresa (
    EmpresaId bigint NOT NULL PRIMARY KEY
 );
 
+-- Envelopes received or sent (SobreEE) and their rejection reasons.
+CREATE TABLE SobreEE (
+   EmpresaId bigint NOT NULL REFERENCES Empresa,
+   SobreEEId bigint NOT NULL,
+   SobreEEFecha date NULL,
+   SobreEEFechaHora timestamp NULL,
+   SobreEEXMLGenerado text NULL,
+   SobreEEIdReceptor bigint NULL,
+   SobreEEIdEmisor bigint NULL,
+   SobreeEENomArch varchar NULL,
+   SobreEEEnviado smallint NULL,
+   SobreEEEstado varchar NULL,
+   SobreEEACKSobreRecGen smallint NULL,
+   SobreEEACKCFERecGen smallint NULL,
+   SobreEEACKSobre text NULL,
+   SobreEEACKCFE text NULL,
+   SobreEECorreoOrigen varchar NULL,
+   SobreEECorreoDestinatario varchar NULL,
+   SobreEERUTReceptor bigint NULL,
+   SobreEERUTEmisor bigint NULL,
+   SobreEECantCFE smallint NULL,
+   SobreEEEnvioError varchar NULL,
+   SobreEEACKCFEEnviado smallint NOT NULL,
+   SobreEEACKSobreEnviado smallint NOT NULL,
+   SobreEEExterno smallint NOT NULL,
+   SobreEEMailMensajeID bigint NULL,
+   SobreEEACKCFEMailMensajeId bigint NULL,
+   SobreEEACKSobreMailMensajeID bigint NULL,
+   PRIMARY KEY (EmpresaId, SobreEEId)
+);
+
+CREATE TABLE SobreEERechazo (
+   EmpresaId bigint NOT NULL,
+   SobreEEId bigint NOT NULL,
+   SobreEEMotivo varchar NOT NULL,
+   SobreEEGlosa varchar NULL,
+   PRIMARY KEY (EmpresaId, SobreEEId, SobreEEMotivo),
+   FOREIGN KEY (EmpresaId, SobreEEId) REFERENCES SobreEE
+);
+
 -- The invoice header. The SQL Server-dialect SQL names it [eFactura.Cab]; the PostgreSQL-dialect
 -- SQL names it FEFactura, a view of the same table. bit columns are smallint (0/1).
 CREATE TABLE "efactura.cab" (
