@@ -51,6 +51,21 @@ namespace GeneXus.Programs {
                new prcdebugfile().execute(args[1], args[2]);
                return 0;
             }
+            case "generarqr" :
+            {
+               long ruc = long.Parse(args[1], CultureInfo.InvariantCulture);
+               int nro = int.Parse(args[2], CultureInfo.InvariantCulture);
+               String serie = args[3];
+               short tipo = short.Parse(args[4], CultureInfo.InvariantCulture);
+               String link = args[5];
+               String ruta, errDes;
+               short errCode;
+               new generarqr().execute(ref ruc, ref nro, ref serie, ref tipo, ref link, out ruta, out errDes, out errCode);
+               Console.WriteLine(ruta);
+               Console.WriteLine(errDes);
+               Console.WriteLine(errCode);
+               return 0;
+            }
          }
          Console.Error.WriteLine("unknown procedure: " + args[0]);
          return 2;

@@ -1,14 +1,7 @@
 using GeneXus.Application;
-using GeneXus.Cryptography;
-using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
-using GeneXus.Data.NTier.ADO;
-using GeneXus.Images;
-using GeneXus.Printer;
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.WebControls;
-using GeneXus.Windows;
 using System;
 using System.Runtime.CompilerServices;
 using System.Threading;
