@@ -51,6 +51,11 @@ namespace GeneXus.Programs {
                new prcdebugfile().execute(args[1], args[2]);
                return 0;
             }
+            case "procesofixcaesanteriores" :
+            {
+               new procesofixcaesanteriores().execute(long.Parse(args[1], CultureInfo.InvariantCulture), Date(args[2]));
+               return 0;
+            }
          }
          Console.Error.WriteLine("unknown procedure: " + args[0]);
          return 2;

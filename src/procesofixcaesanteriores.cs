@@ -4,11 +4,8 @@ using GeneXus.Application;
 using GeneXus.Procedure;
 using GeneXus.Utils;
 using GeneXus.Data;
-using GeneXus.Data.GXProperties;
 using GeneXus.Data.NTier;
 using GeneXus.Programs;
-using GeneXus.DataBase;
-using GeneXus.DataAccess;
 namespace GeneXus.Programs {
    /// <summary>
    /// Repairs used authorization-number records for one company up to a date. It runs only when the

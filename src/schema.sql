@@ -167,3 +167,35 @@ CREATE TABLE "efactura.cab" (
 );
 
 CREATE VIEW FEFactura AS SELECT * FROM "efactura.cab";
+
+-- Authorized number ranges (CAE) of each company, and each number used from them. The
+-- procedure that repairs them writes PostgreSQL-dialect SQL with these unquoted names.
+CREATE TABLE CAESCAES (
+   EmpresaId bigint NOT NULL,
+   CAERucE bigint NOT NULL,
+   CAETCFE smallint NOT NULL,
+   CAESerie varchar(5) NOT NULL,
+   CAEDNro int NOT NULL,
+   CAEHNro int NOT NULL,
+   PRIMARY KEY (EmpresaId, CAERucE, CAETCFE, CAESerie, CAEDNro)
+);
+
+CREATE TABLE CAESCAESUtilizados (
+   EmpresaId bigint NOT NULL,
+   CAERucE bigint NOT NULL,
+   CAETCFE smallint NOT NULL,
+   CAESerie varchar(5) NOT NULL,
+   CAEDNro int NOT NULL,
+   CAEUtilizadoFecha date NOT NULL,
+   CAEUtilizadoNro int NOT NULL,
+   CAEUtilizadoEstado varchar(1) NOT NULL,
+   CAEUtilizadoSincronizado boolean NULL,
+   PRIMARY KEY (EmpresaId, CAERucE, CAETCFE, CAESerie, CAEDNro, CAEUtilizadoFecha, CAEUtilizadoNro)
+);
+
+-- Daily summaries marked pending (marcarresumencomopendiente): one row per company and date.
+CREATE TABLE ResumenPendiente (
+   EmpresaId bigint NOT NULL,
+   ResumenPendienteFecha date NOT NULL,
+   PRIMARY KEY (EmpresaId, ResumenPendienteFecha)
+);
