@@ -64,6 +64,9 @@ namespace GeneXus.Programs {
                Console.WriteLine(ruta);
                Console.WriteLine(errDes);
                Console.WriteLine(errCode);
+            case "procesofixcaesanteriores" :
+            {
+               new procesofixcaesanteriores().execute(long.Parse(args[1], CultureInfo.InvariantCulture), Date(args[2]));
                return 0;
             }
          }
