@@ -64,6 +64,8 @@ namespace GeneXus.Programs {
                Console.WriteLine(ruta);
                Console.WriteLine(errDes);
                Console.WriteLine(errCode);
+               return 0;
+            }
             case "procesofixcaesanteriores" :
             {
                new procesofixcaesanteriores().execute(long.Parse(args[1], CultureInfo.InvariantCulture), Date(args[2]));
