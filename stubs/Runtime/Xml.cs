@@ -1,7 +1,6 @@
 // Stand-in for the runtime library's XML reader: only the members the program's files call.
 using System.Collections.Generic;
 using System.Xml;
-using GeneXus.Application;
 
 namespace GeneXus.XML
 {
@@ -25,7 +24,7 @@ namespace GeneXus.XML
 		private readonly List<Node> nodes = new List<Node>();
 		private int current = -1;
 
-		public GXXMLReader( IGxContext context )
+		public GXXMLReader( string basePath )
 		{
 		}
 
