@@ -167,3 +167,32 @@ CREATE TABLE "efactura.cab" (
 );
 
 CREATE VIEW FEFactura AS SELECT * FROM "efactura.cab";
+
+-- Mail address of each issuer RUC (sobreabasededatos looks up the receipt's issuer here).
+CREATE TABLE "efactura.rut" (
+   eFacRUTEmisorDocNro varchar(12) NOT NULL PRIMARY KEY,
+   eFacRUTEmisorMail varchar(50) NOT NULL
+);
+
+-- Master data of the receipts taken from the Mistral system (state, amount limit), matched by
+-- sobreabasededatos in mode 1. bit columns are smallint (0/1).
+CREATE TABLE CfeMaster (
+   CM_IDUnico varchar(40) NOT NULL,
+   CMNumero bigint NOT NULL,
+   CMSerie varchar(50) NOT NULL,
+   CMN varchar(50) NOT NULL,
+   CMSuperaTope smallint NOT NULL,
+   CMEstadoCFE varchar(2) NOT NULL,
+   PRIMARY KEY (CM_IDUnico, CMNumero, CMSerie, CMN)
+);
+
+-- Signed receipts from the Mistral system waiting to be loaded (procesarsobresmistral).
+CREATE TABLE ComprobantesMistral (
+   CMSerie varchar(4) NOT NULL,
+   CMNumero bigint NOT NULL,
+   CMN varchar(1) NOT NULL,
+   CMFechaComp date NOT NULL,
+   CMProcesado smallint NOT NULL,
+   CMCFEFirmado text NOT NULL,
+   PRIMARY KEY (CMSerie, CMNumero, CMN)
+);
