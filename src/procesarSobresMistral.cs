@@ -2,27 +2,13 @@ using System;
 using System.Data;
 using System.Threading;
 using GeneXus.Application;
-using GeneXus.Cryptography;
-using GeneXus.Data.ADO;
 using GeneXus.Data.NTier;
-using GeneXus.Data.NTier.ADO;
 using GeneXus.Http;
-using GeneXus.Http.Client;
 using GeneXus.Data;
-using GeneXus.Mail;
-using GeneXus.Mime;
 using GeneXus.Programs;
-using GeneXus.Printer;
 using GeneXus.Procedure;
-using GeneXus.Search;
-using GeneXus.Security;
-using GeneXus.Services;
-using GeneXus.Storage;
 using GeneXus.Utils;
 using GeneXus.XML;
-using GeneXus.Encryption;
-using GeneXus.Http.Server;
-using GeneXus.WebControls;
 using System.Xml.Serialization;
 
 namespace GeneXus.Programs {
@@ -165,13 +151,13 @@ namespace GeneXus.Programs {
             GXt_char1 = AV82sobreTemp;
             new prcgetparm(context ).execute( "SobreTemp", out  GXt_char1) ;
             AV82sobreTemp = GXt_char1;
-            // The setting is read again for every row, so a change takes effect mid-run; any value
-            // other than exactly "1", including empty, selects the regular loader.
+            // The setting is read again for every row; "1" named a temporary loader that exists
+            // nowhere, so both branches run sobreabasededatos.
             if ( StringUtil.StrCmp(AV82sobreTemp, "1") == 0 )
             {
                GXt_objcol_int2 = AV80ColFEFacturaIdUnico;
                GXt_int3 = 1;
-               new sobreabasededatostemp(context ).execute(  1,  0,  AV79ContenidoSobre, out  GXt_objcol_int2, out  AV23FEError, out  AV21error, ref  GXt_int3, ref  A443CMSerie, ref  A444CMNumero, ref  A445CMN) ;
+               new sobreabasededatos(context ).execute(  1,  0,  AV79ContenidoSobre, out  GXt_objcol_int2, out  AV23FEError, out  AV21error, ref  GXt_int3, ref  A443CMSerie, ref  A444CMNumero, ref  A445CMN) ;
                AV80ColFEFacturaIdUnico = GXt_objcol_int2;
             }
             else
