@@ -198,6 +198,8 @@ CREATE TABLE ResumenPendiente (
    EmpresaId bigint NOT NULL,
    ResumenPendienteFecha date NOT NULL,
    PRIMARY KEY (EmpresaId, ResumenPendienteFecha)
+);
+
 -- Mail address of each issuer RUC (sobreabasededatos looks up the receipt's issuer here).
 CREATE TABLE "efactura.rut" (
    eFacRUTEmisorDocNro varchar(12) NOT NULL PRIMARY KEY,
