@@ -51,6 +51,20 @@ namespace GeneXus.Programs {
                new prcdebugfile().execute(args[1], args[2]);
                return 0;
             }
+            case "calldgiwebserviceconsulta" :
+            {
+               calldgiwebserviceconsulta consulta = new calldgiwebserviceconsulta();
+               SdtWS_eFacturaData pedido = new SdtWS_eFacturaData(consulta.context);
+               pedido.gxTpr_Xmldata = System.IO.File.ReadAllText(args[3]);
+               SdtWS_eFacturaData respuesta;
+               String errorMsg;
+               bool error;
+               consulta.execute(long.Parse(args[1], CultureInfo.InvariantCulture), args[2], pedido, out respuesta, out errorMsg, out error);
+               Console.WriteLine(respuesta.gxTpr_Xmldata);
+               Console.WriteLine(errorMsg);
+               Console.WriteLine(error);
+               return 0;
+            }
          }
          Console.Error.WriteLine("unknown procedure: " + args[0]);
          return 2;

@@ -167,3 +167,31 @@ CREATE TABLE "efactura.cab" (
 );
 
 CREATE VIEW FEFactura AS SELECT * FROM "efactura.cab";
+
+-- Each company's certificate rows for the tax authority's services: calldgiwebserviceconsulta
+-- calls once per row, expecting the service to present CertificadoSubject.
+CREATE TABLE CertificadosElectronicos (
+   EmpresaId bigint NOT NULL REFERENCES Empresa,
+   CertificadoSubject varchar(256) NOT NULL,
+   CertificadoThumbPrint varchar(40) NOT NULL,
+   PRIMARY KEY (EmpresaId, CertificadoThumbPrint)
+);
+
+-- Thumbprints (LocalMachine\My) of each company's own certificates by kind and validity (getcertificadoempresa).
+CREATE TABLE EmpresaCertEmp (
+   EmpresaId bigint NOT NULL REFERENCES Empresa,
+   EmpresaCertEmpTipo smallint NOT NULL,
+   EmpresaCertEmpDesde date NOT NULL,
+   EmpresaCertEmpHasta date NOT NULL,
+   EmpresaCertEmpThumbPrint varchar(40) NOT NULL,
+   PRIMARY KEY (EmpresaId, EmpresaCertEmpTipo, EmpresaCertEmpDesde)
+);
+
+-- Thumbprints (LocalMachine\My) of the authority's certificates each company trusts, by validity (getcertificadodgi).
+CREATE TABLE EmpresaCertDGI (
+   EmpresaId bigint NOT NULL REFERENCES Empresa,
+   EmpresaCertDGIDesde date NOT NULL,
+   EmpresaCertDGIHasta date NOT NULL,
+   EmpresaCertDGIThumbPrint varchar(40) NOT NULL,
+   PRIMARY KEY (EmpresaId, EmpresaCertDGIDesde)
+);
