@@ -167,3 +167,82 @@ CREATE TABLE "efactura.cab" (
 );
 
 CREATE VIEW FEFactura AS SELECT * FROM "efactura.cab";
+
+-- Daily summaries (Resumen) with, per receipt type, the amounts and the used and cancelled ranges.
+CREATE TABLE Resumen (
+   EmpresaId bigint NOT NULL REFERENCES Empresa,
+   RepRUCEmisor bigint NOT NULL,
+   RepFechaResumen date NOT NULL,
+   RepSecEnvio smallint NOT NULL,
+   RepIdEmisor bigint NOT NULL,
+   RepFechaFirma timestamp NOT NULL,
+   RepCantidadComprobantes int NOT NULL,
+   PRIMARY KEY (EmpresaId, RepRUCEmisor, RepFechaResumen, RepSecEnvio)
+);
+
+CREATE TABLE ResumenTipoComp (
+   EmpresaId bigint NOT NULL,
+   RepRUCEmisor bigint NOT NULL,
+   RepFechaResumen date NOT NULL,
+   RepSecEnvio smallint NOT NULL,
+   RepTpoCmp smallint NOT NULL,
+   RepCantDocsUtil int NOT NULL,
+   RepCantDocsMay_topeUI int NOT NULL,
+   RepCantDocsAnulados int NOT NULL,
+   RepCantDocsEmi int NOT NULL,
+   PRIMARY KEY (EmpresaId, RepRUCEmisor, RepFechaResumen, RepSecEnvio, RepTpoCmp),
+   FOREIGN KEY (EmpresaId, RepRUCEmisor, RepFechaResumen, RepSecEnvio) REFERENCES Resumen
+);
+
+CREATE TABLE ResumenTipoCompMontos (
+   EmpresaId bigint NOT NULL,
+   RepRUCEmisor bigint NOT NULL,
+   RepFechaResumen date NOT NULL,
+   RepSecEnvio smallint NOT NULL,
+   RepTpoCmp smallint NOT NULL,
+   RepFecha date NOT NULL,
+   RepCodSuc int NOT NULL,
+   RepTotMntNoGrv numeric(17,2) NOT NULL,
+   RepTotMntExpyAsim numeric(17,2) NOT NULL,
+   RepTotMntImpPerc numeric(17,2) NOT NULL,
+   RepTotMntIVAenSusp numeric(17,2) NOT NULL,
+   RepTotMntIVATasaMin numeric(17,2) NOT NULL,
+   RepTotMntIVATasaBas numeric(17,2) NOT NULL,
+   RepTotMntIVAOtra numeric(17,2) NOT NULL,
+   RepMntIVATasaMin numeric(17,2) NOT NULL,
+   RepMntIVATasaBas numeric(17,2) NOT NULL,
+   RepMntIVAOtra numeric(17,2) NOT NULL,
+   RepIVATasaMin numeric(6,3) NOT NULL,
+   RepIVATasaBas numeric(6,3) NOT NULL,
+   RepTotMntTotal numeric(17,2) NOT NULL,
+   RepTotMntRetenido numeric(17,2) NOT NULL,
+   RepTotMntCredFisc numeric(17,2) NOT NULL,
+   PRIMARY KEY (EmpresaId, RepRUCEmisor, RepFechaResumen, RepSecEnvio, RepTpoCmp, RepFecha, RepCodSuc),
+   FOREIGN KEY (EmpresaId, RepRUCEmisor, RepFechaResumen, RepSecEnvio, RepTpoCmp) REFERENCES ResumenTipoComp
+);
+
+CREATE TABLE ResumenTipoCompRangoUtil (
+   EmpresaId bigint NOT NULL,
+   RepRUCEmisor bigint NOT NULL,
+   RepFechaResumen date NOT NULL,
+   RepSecEnvio smallint NOT NULL,
+   RepTpoCmp smallint NOT NULL,
+   RDUSerie varchar(2) NOT NULL,
+   RDUNroDesde int NOT NULL,
+   RDUNroHasta int NOT NULL,
+   PRIMARY KEY (EmpresaId, RepRUCEmisor, RepFechaResumen, RepSecEnvio, RepTpoCmp, RDUSerie, RDUNroDesde),
+   FOREIGN KEY (EmpresaId, RepRUCEmisor, RepFechaResumen, RepSecEnvio, RepTpoCmp) REFERENCES ResumenTipoComp
+);
+
+CREATE TABLE ResumenTipoCompRangoAnul (
+   EmpresaId bigint NOT NULL,
+   RepRUCEmisor bigint NOT NULL,
+   RepFechaResumen date NOT NULL,
+   RepSecEnvio smallint NOT NULL,
+   RepTpoCmp smallint NOT NULL,
+   RDASerie varchar(2) NOT NULL,
+   RDANroDesde int NOT NULL,
+   RDANroHasta int NOT NULL,
+   PRIMARY KEY (EmpresaId, RepRUCEmisor, RepFechaResumen, RepSecEnvio, RepTpoCmp, RDASerie, RDANroDesde),
+   FOREIGN KEY (EmpresaId, RepRUCEmisor, RepFechaResumen, RepSecEnvio, RepTpoCmp) REFERENCES ResumenTipoComp
+);
