@@ -1,10 +1,8 @@
-using GeneXus.Configuration;
 using GeneXus.Utils;
 using System;
 using System.Xml.Serialization;
 using GeneXus.Data;
 using GeneXus.Data.NTier;
-using GeneXus.Metadata;
 using GeneXus.Procedure;
 
 namespace GeneXus.Programs

@@ -2,8 +2,6 @@ using System;
 using System.Web;
 using System.Web.Security;
 using System.Web.UI;
- using GeneXus.Reorg;
- using GeneXus.Metadata;
  using GeneXus.Utils;
 namespace GeneXus.Programs
 {

@@ -3,8 +3,6 @@ using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Data;
 using GeneXus.Http;
-using GeneXus.Http.Client;
-using GeneXus.Db;
 using GeneXus.Programs;
 using System.Xml.Serialization;
 using System.ServiceModel;

@@ -167,3 +167,161 @@ CREATE TABLE "efactura.cab" (
 );
 
 CREATE VIEW FEFactura AS SELECT * FROM "efactura.cab";
+
+-- The invoice's child levels (facturaelectronica_bc): issuer phones, total retentions, detail
+-- lines with their codes, discounts, surcharges and retentions, subtotals, global discounts and
+-- surcharges, payment means, references and rejection reasons.
+CREATE TABLE FacturaElectronicaEmiTelefonos (
+   EmpresaId bigint NOT NULL,
+   FEFechaAlta date NOT NULL,
+   FECabId bigint NOT NULL,
+   FEEMITelefono varchar NOT NULL,
+   PRIMARY KEY (EmpresaId, FEFechaAlta, FECabId, FEEMITelefono)
+);
+
+CREATE TABLE FacturaElectronicaTOTRetencPerceps (
+   EmpresaId bigint NOT NULL,
+   FEFechaAlta date NOT NULL,
+   FECabId bigint NOT NULL,
+   TOTRetencPercepsId smallint NOT NULL,
+   TOTCodRet varchar NULL,
+   TOTValRetPerc numeric NULL,
+   PRIMARY KEY (EmpresaId, FEFechaAlta, FECabId, TOTRetencPercepsId)
+);
+
+CREATE TABLE FacturaElectronicaDetalle (
+   EmpresaId bigint NOT NULL,
+   FEFechaAlta date NOT NULL,
+   FECabId bigint NOT NULL,
+   DETNroLinDet smallint NOT NULL,
+   DETIndFact smallint NULL,
+   DETIndAgenteResp varchar NULL,
+   DETNomItem varchar NULL,
+   DETDscItem varchar NULL,
+   DETCantidad numeric NULL,
+   DETUniMed varchar NULL,
+   DETPrecioUnitario numeric NULL,
+   DETDescuentoPct numeric NULL,
+   DETDescuentoMonto numeric NULL,
+   DETRecargoPct numeric NULL,
+   DETRecargoMnt numeric NULL,
+   DETMontoItem numeric NULL,
+   PRIMARY KEY (EmpresaId, FEFechaAlta, FECabId, DETNroLinDet)
+);
+
+CREATE TABLE FacturaElectronicaDetalleDETCodItems (
+   EmpresaId bigint NOT NULL,
+   FEFechaAlta date NOT NULL,
+   FECabId bigint NOT NULL,
+   DETNroLinDet smallint NOT NULL,
+   DETCodItemId smallint NOT NULL,
+   DETTpoCod varchar NULL,
+   DETCod varchar NULL,
+   PRIMARY KEY (EmpresaId, FEFechaAlta, FECabId, DETNroLinDet, DETCodItemId)
+);
+
+CREATE TABLE FacturaElectronicaDetalleDETSubDescuentos (
+   EmpresaId bigint NOT NULL,
+   FEFechaAlta date NOT NULL,
+   FECabId bigint NOT NULL,
+   DETNroLinDet smallint NOT NULL,
+   DETDescId smallint NOT NULL,
+   DETDescTipo smallint NULL,
+   DETDescVal numeric NULL,
+   PRIMARY KEY (EmpresaId, FEFechaAlta, FECabId, DETNroLinDet, DETDescId)
+);
+
+CREATE TABLE FacturaElectronicaDetalleDETSubRecargos (
+   EmpresaId bigint NOT NULL,
+   FEFechaAlta date NOT NULL,
+   FECabId bigint NOT NULL,
+   DETNroLinDet smallint NOT NULL,
+   DetRecargoId smallint NOT NULL,
+   DETRecargoTipo smallint NULL,
+   DETRecargoVal numeric NULL,
+   PRIMARY KEY (EmpresaId, FEFechaAlta, FECabId, DETNroLinDet, DetRecargoId)
+);
+
+CREATE TABLE FacturaElectronicaDetalleDETRetencPerceps (
+   EmpresaId bigint NOT NULL,
+   FEFechaAlta date NOT NULL,
+   FECabId bigint NOT NULL,
+   DETNroLinDet smallint NOT NULL,
+   DetRetPercId smallint NOT NULL,
+   DETCodRet varchar NULL,
+   DETTasa numeric NULL,
+   DETMntSujetoaRet numeric NULL,
+   DETValRetPerc numeric NULL,
+   PRIMARY KEY (EmpresaId, FEFechaAlta, FECabId, DETNroLinDet, DetRetPercId)
+);
+
+CREATE TABLE FacturaElectronicaSubTotalInfo (
+   EmpresaId bigint NOT NULL,
+   FEFechaAlta date NOT NULL,
+   FECabId bigint NOT NULL,
+   SUBNroSTI smallint NOT NULL,
+   SUBGlosaSTI varchar NULL,
+   SUBOrdenSTI smallint NULL,
+   SUBValSubtotSTI numeric NULL,
+   PRIMARY KEY (EmpresaId, FEFechaAlta, FECabId, SUBNroSTI)
+);
+
+CREATE TABLE FacturaElectronicaDscRcgGlobal (
+   EmpresaId bigint NOT NULL,
+   FEFechaAlta date NOT NULL,
+   FECabId bigint NOT NULL,
+   DRGNroLinDR smallint NOT NULL,
+   DRGTpoMovDR varchar NULL,
+   DRGTpoDR smallint NULL,
+   DRGCodDR smallint NULL,
+   DRGGlosaDR varchar NULL,
+   DRGValorDR numeric NULL,
+   DRGIndFactDR smallint NULL,
+   PRIMARY KEY (EmpresaId, FEFechaAlta, FECabId, DRGNroLinDR)
+);
+
+CREATE TABLE FacturaElectronicaMediosPago (
+   EmpresaId bigint NOT NULL,
+   FEFechaAlta date NOT NULL,
+   FECabId bigint NOT NULL,
+   MPNroLinMP smallint NOT NULL,
+   MPCodMP smallint NULL,
+   MPGlosaMP varchar NULL,
+   MPOrdenMP smallint NULL,
+   MPValorPago numeric NULL,
+   PRIMARY KEY (EmpresaId, FEFechaAlta, FECabId, MPNroLinMP)
+);
+
+CREATE TABLE FacturaElectronicaReferencia (
+   EmpresaId bigint NOT NULL,
+   FEFechaAlta date NOT NULL,
+   FECabId bigint NOT NULL,
+   REFNroLinRef smallint NOT NULL,
+   REFIndGlobal smallint NULL,
+   REFTpoDocRef smallint NULL,
+   REFSerie varchar NULL,
+   REFNroCFERef int NULL,
+   REFRazonRef varchar NULL,
+   REFFechaCFEref date NULL,
+   PRIMARY KEY (EmpresaId, FEFechaAlta, FECabId, REFNroLinRef)
+);
+
+CREATE TABLE FacturaElectronicaMotivoDeRechazo (
+   EmpresaId bigint NOT NULL,
+   FEFechaAlta date NOT NULL,
+   FECabId bigint NOT NULL,
+   FERechazoMotivo varchar NOT NULL,
+   FERechazoGlosa varchar NULL,
+   FERechazoDescripcion varchar NULL,
+   PRIMARY KEY (EmpresaId, FEFechaAlta, FECabId, FERechazoMotivo)
+);
+
+CREATE TABLE FacturaElectronicaMotivoDeRechazoEE (
+   EmpresaId bigint NOT NULL,
+   FEFechaAlta date NOT NULL,
+   FECabId bigint NOT NULL,
+   FERechazoEEMotivo varchar NOT NULL,
+   FERechazoEEGlosa varchar NULL,
+   FERechazoEEDescripcion varchar NULL,
+   PRIMARY KEY (EmpresaId, FEFechaAlta, FECabId, FERechazoEEMotivo)
+);
