@@ -223,12 +223,21 @@ namespace Tests
 				SdtFacturaElectronica f = NewFactura(context, Empresa);
 				f.Save();
 				context.CommitDataStores("");
-				// after the insert the SDT is in UPD: saving it again updates the same invoice
+				// after the insert the SDT is in UPD: saving it again updates the same invoice, and a
+				// line added meanwhile goes in with its new code row (mode left empty, as the loader leaves it)
 				f.gxTpr_Feiddocserie = "C";
+				SdtFacturaElectronica_Detalle nueva = new SdtFacturaElectronica_Detalle(context);
+				nueva.gxTpr_Detnrolindet = 3;
+				SdtFacturaElectronica_Detalle_DETCodItems cod = new SdtFacturaElectronica_Detalle_DETCodItems(context);
+				cod.gxTpr_Detcoditemid = 1;
+				cod.gxTpr_Detcod = "X-3";
+				nueva.gxTpr_Detcoditems.Add(cod, 0);
+				f.gxTpr_Detalle.Add(nueva, 0);
 				f.Save();
 				Assert.False(f.Fail(), Messages(f));
 				context.CommitDataStores("");
 				Assert.Equal(1L, Rows("\"efactura.cab\""));
+				Assert.Equal(2L, Rows("facturaelectronicadetalledetcoditems"));
 				Assert.Equal("C", Exec("SELECT feiddocserie FROM \"efactura.cab\" WHERE empresaid = @p0", Empresa));
 
 				// the row changed by someone else since it was read
