@@ -1,5 +1,9 @@
 using System;
+using System.Collections.Generic;
 using System.Globalization;
+using GeneXus.Application;
+using GeneXus.Data.NTier;
+using GeneXus.Utils;
 
 namespace GeneXus.Programs {
    /// <summary>
@@ -83,6 +87,35 @@ namespace GeneXus.Programs {
                Console.WriteLine(respuesta.gxTpr_Xmldata);
                Console.WriteLine(errorMsg);
                Console.WriteLine(error);
+               return 0;
+            }
+            case "sobreabasededatos" :
+            {
+               GxContext context = new GxContext();
+               DataStoreUtil.LoadDataStores(context);
+               short mistral = args.Length > 4 ? short.Parse(args[4], CultureInfo.InvariantCulture) : (short)0;
+               String serie = args.Length > 5 ? args[5] : "";
+               long numero = args.Length > 6 ? long.Parse(args[6], CultureInfo.InvariantCulture) : 0;
+               String cmn = args.Length > 7 ? args[7] : "";
+               IGxCollection fecabids;
+               String errorMsg;
+               bool error;
+               new sobreabasededatos(context).execute(long.Parse(args[1], CultureInfo.InvariantCulture), long.Parse(args[2], CultureInfo.InvariantCulture), System.IO.File.ReadAllText(args[3]), out fecabids, out errorMsg, out error, ref mistral, ref serie, ref numero, ref cmn);
+               context.CommitDataStores("sobreabasededatos");
+               context.CloseConnections();
+               List<String> ids = new List<String>();
+               for ( int i = 1; i <= fecabids.Count; i++ )
+               {
+                  ids.Add(Convert.ToString(fecabids.Item(i), CultureInfo.InvariantCulture));
+               }
+               Console.WriteLine(String.Join(",", ids));
+               Console.WriteLine(errorMsg);
+               Console.WriteLine(error);
+               return 0;
+            }
+            case "procesarsobresmistral" :
+            {
+               new procesarsobresmistral().execute(Date(args[1]));
                return 0;
             }
          }
