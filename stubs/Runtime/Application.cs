@@ -275,7 +275,7 @@ namespace GeneXus.Application
 			try
 			{
 				dfwclose();
-				Encoding enc = StringUtilEncoding(encoding);
+				Encoding enc = EncodingOf(encoding);
 				writer = new StreamWriter(fileName, append == 1, enc);
 				return 0;
 			}
@@ -317,7 +317,7 @@ namespace GeneXus.Application
 			return 0;
 		}
 
-		private static Encoding StringUtilEncoding( string name )
+		private static Encoding EncodingOf( string name )
 		{
 			return name == "ANSI" ? Encoding.GetEncoding("ISO-8859-1") : new UTF8Encoding(false);
 		}

@@ -174,12 +174,10 @@ namespace GeneXus.Data.NTier
 		{
 			Name = name;
 			Type = type;
-			Length = length;
 		}
 
 		public string Name { get; private set; }
 		public GXType Type { get; private set; }
-		public int Length { get; private set; }
 		public bool Nullable { get; set; }
 	}
 
@@ -192,19 +190,16 @@ namespace GeneXus.Data.NTier
 	{
 		public CursorDef( string name, string sql, bool hasNested, GxErrorMask errorMask, bool hold, IDataStoreHelper helper, object[] parms, int blockSize, int cacheFrequency, bool isForFirst, bool cached )
 		{
-			Name = name;
 			Sql = sql;
 			Parms = parms;
 		}
 
 		public CursorDef( string name, string sql, GxErrorMask errorMask, object[] parms )
 		{
-			Name = name;
 			Sql = sql;
 			Parms = parms;
 		}
 
-		public string Name { get; private set; }
 		public string Sql { get; private set; }
 		public object[] Parms { get; private set; }
 	}
@@ -591,22 +586,17 @@ namespace GeneXus.Data.NTier
 			}
 		}
 
-		private void Set( int index, object value )
-		{
-			Bind(index, value);
-		}
-
-		public void SetParameter( int index, short value ) { Set(index, value); }
-		public void SetParameter( int index, int value ) { Set(index, value); }
-		public void SetParameter( int index, long value ) { Set(index, value); }
-		public void SetParameter( int index, bool value ) { Set(index, value); }
-		public void SetParameter( int index, string value ) { Set(index, value ?? ""); }
-		public void SetParameter( int index, DateTime value ) { Set(index, value); }
-		public void SetParameter( int index, decimal value ) { Set(index, value); }
+		public void SetParameter( int index, short value ) { Bind(index, value); }
+		public void SetParameter( int index, int value ) { Bind(index, value); }
+		public void SetParameter( int index, long value ) { Bind(index, value); }
+		public void SetParameter( int index, bool value ) { Bind(index, value); }
+		public void SetParameter( int index, string value ) { Bind(index, value ?? ""); }
+		public void SetParameter( int index, DateTime value ) { Bind(index, value); }
+		public void SetParameter( int index, decimal value ) { Bind(index, value); }
 
 		public void setNull( int index, SqlDbType type )
 		{
-			Set(index, DBNull.Value);
+			Bind(index, DBNull.Value);
 		}
 	}
 }
