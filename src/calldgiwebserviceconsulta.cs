@@ -261,13 +261,13 @@ namespace GeneXus.Programs
 					}
 					pr_default.readNext(0);
 				}
-				// The cursor is closed only on normal completion. After an exception it is left to
-				// cleanup and the context.
+				// The cursor is closed here on normal completion and in the catch after an exception.
 				pr_default.close(0);
 			}
 			catch ( Exception e )
 			{
 				new prcdebugfile(context ).execute(  AV43Pgmname,  "Excepcion") ;
+				pr_default.close(0);
 				AV20error = true ;
 				AV12errormsg = e.ToString() ;
 				// The message wraps the full exception text and names the service that was

@@ -202,11 +202,11 @@ namespace GeneXus.Programs {
 			n378FEIDUnico = false;
 			A384FERespuestaConfirmada = ((SdtFacturaElectronica)(obj73)).gxTpr_Ferespuestaconfirmada;
 			n384FERespuestaConfirmada = false;
-			A315FEQRImageName = ((string.IsNullOrEmpty(StringUtil.RTrim( ((SdtFacturaElectronica)(obj73)).gxTpr_Feqrimagename))) ? FileUtil.GetFileType( A314FEQRImage) : ((SdtFacturaElectronica)(obj73)).gxTpr_Feqrimagename);
+			A315FEQRImageName = ((string.IsNullOrEmpty(StringUtil.RTrim( ((SdtFacturaElectronica)(obj73)).gxTpr_Feqrimagename))) ? FileUtil.GetFileName( A314FEQRImage) : ((SdtFacturaElectronica)(obj73)).gxTpr_Feqrimagename);
 			n315FEQRImageName = false;
 			A422FEPDFType = ((string.IsNullOrEmpty(StringUtil.RTrim( ((SdtFacturaElectronica)(obj73)).gxTpr_Fepdftype))) ? FileUtil.GetFileType( A420FEPDF) : ((SdtFacturaElectronica)(obj73)).gxTpr_Fepdftype);
 			n422FEPDFType = false;
-			A316FEQRImageType = ((string.IsNullOrEmpty(StringUtil.RTrim( ((SdtFacturaElectronica)(obj73)).gxTpr_Feqrimagetype))) ? FileUtil.GetFileName( A314FEQRImage) : ((SdtFacturaElectronica)(obj73)).gxTpr_Feqrimagetype);
+			A316FEQRImageType = ((string.IsNullOrEmpty(StringUtil.RTrim( ((SdtFacturaElectronica)(obj73)).gxTpr_Feqrimagetype))) ? FileUtil.GetFileType( A314FEQRImage) : ((SdtFacturaElectronica)(obj73)).gxTpr_Feqrimagetype);
 			n316FEQRImageType = false;
 			A421FEPDFName = ((string.IsNullOrEmpty(StringUtil.RTrim( ((SdtFacturaElectronica)(obj73)).gxTpr_Fepdfname))) ? FileUtil.GetFileName( A420FEPDF) : ((SdtFacturaElectronica)(obj73)).gxTpr_Fepdfname);
 			n421FEPDFName = false;

@@ -167,8 +167,12 @@ namespace GeneXus.Programs {
                new sobreabasededatos(context ).execute(  1,  0,  AV79ContenidoSobre, out  GXt_objcol_int4, out  AV23FEError, out  AV21error, ref  GXt_int5, ref  A443CMSerie, ref  A444CMNumero, ref  A445CMN) ;
                AV80ColFEFacturaIdUnico = GXt_objcol_int4;
             }
-            // The row is marked processed whether or not the loader reported an error; only the
-            // final rollback undoes the mark.
+            // A loader error ends the run before its row is marked; the final rollback undoes the
+            // rows marked before it.
+            if ( AV21error )
+            {
+               if (true) break;
+            }
             A449CMProcesado = true;
             /* Using cursor P00753 */
             pr_default.execute(1, new Object[] {A449CMProcesado, A443CMSerie, A444CMNumero, A445CMN});
@@ -180,9 +184,8 @@ namespace GeneXus.Programs {
             pr_default.readNext(0);
          }
          pr_default.close(0);
-         // AV21error holds only the flag set by the last loader call, so an earlier failure is
-         // overwritten by a later success; all rows marked in this run commit or roll back
-         // together.
+         // The run stops at the first loader error, so AV21error is set when any row failed; all
+         // rows marked in this run commit or roll back together.
          if ( ! AV21error )
          {
             context.CommitDataStores("procesarSobresMistral");

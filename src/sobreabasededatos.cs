@@ -296,29 +296,22 @@ namespace GeneXus.Programs {
                {
                   AV12FacturaElectronica.gxTv_SdtFacturaElectronica_Sobreeeid_SetNull();
                }
-               /* Using cursor P002G2 */
-               pr_default.execute(0);
-               while ( (pr_default.getStatus(0) != 101) )
-               {
-                  A264eFacRUTEmisorDocNro = P002G2_A264eFacRUTEmisorDocNro[0];
-                  A267eFacRUTEmisorMail = P002G2_A267eFacRUTEmisorMail[0];
-                  if ( StringUtil.StrCmp(A264eFacRUTEmisorDocNro, StringUtil.Trim( StringUtil.Str( (decimal)(AV12FacturaElectronica.gxTpr_Feemirucemisor), 12, 0))) == 0 )
-                  {
-                     AV12FacturaElectronica.gxTpr_Fecorreoreceptor = A267eFacRUTEmisorMail;
-                  }
-                  pr_default.readNext(0);
-               }
-               pr_default.close(0);
                AV12FacturaElectronica.gxTpr_Fehash = "";
                AV12FacturaElectronica.gxTpr_Feqrlink = "";
                AV12FacturaElectronica.gxTpr_Feestadoentreempresas = "";
-               AV8xmlreader.Read();
+               // Inside a CFE_Adenda the reader first steps onto its CFE; a bare CFE is already
+               // there.
+               AV96CFEAdenda = (bool)((StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"CFE_Adenda") == 0));
+               if ( AV96CFEAdenda )
+               {
+                  AV8xmlreader.Read();
+               }
                AV11CFEString = "";
                new GeneXus.Programs.prcdebugfile(context ).execute(  AV85Pgmname, "Proximo Tag luego de CFE_Adenda:") ;
                new GeneXus.Programs.prcdebugfile(context ).execute(  AV85Pgmname, AV8xmlreader.Name) ;
-               // When the element is a bare CFE rather than a CFE_Adenda, the reader steps into it
-               // and remembers the document-type tag (eTck, eFact, eRem, eResg or any other). Its
-               // closing tag is matched later by name so it can be skipped.
+               // The reader steps into the CFE and remembers the document-type tag (eTck, eFact,
+               // eRem, eResg or any other). Its closing tag is matched later by name so it can be
+               // skipped.
                if ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"CFE") == 0 )
                {
                   AV8xmlreader.Read();
@@ -518,6 +511,19 @@ namespace GeneXus.Programs {
                {
                   AV12FacturaElectronica.gxTv_SdtFacturaElectronica_Feemirucemisor_SetNull();
                }
+               /* Using cursor P002G2 */
+               pr_default.execute(0);
+               while ( (pr_default.getStatus(0) != 101) )
+               {
+                  A264eFacRUTEmisorDocNro = P002G2_A264eFacRUTEmisorDocNro[0];
+                  A267eFacRUTEmisorMail = P002G2_A267eFacRUTEmisorMail[0];
+                  if ( StringUtil.StrCmp(A264eFacRUTEmisorDocNro, StringUtil.Trim( StringUtil.Str( (decimal)(AV12FacturaElectronica.gxTpr_Feemirucemisor), 12, 0))) == 0 )
+                  {
+                     AV12FacturaElectronica.gxTpr_Fecorreoreceptor = A267eFacRUTEmisorMail;
+                  }
+                  pr_default.readNext(0);
+               }
+               pr_default.close(0);
                new GeneXus.Programs.prcdebugfile(context ).execute(  AV85Pgmname, "El siguiente tag deberia ser \"RznSoc\" y es :") ;
                new GeneXus.Programs.prcdebugfile(context ).execute(  AV85Pgmname, AV8xmlreader.Name) ;
                if ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"RznSoc") == 0 )
@@ -2179,14 +2185,14 @@ namespace GeneXus.Programs {
                }
                new GeneXus.Programs.prcdebugfile(context ).execute(  AV85Pgmname, "El siguiente Tag deberia ser el cierre de adenda y es :") ;
                new GeneXus.Programs.prcdebugfile(context ).execute(  AV85Pgmname, AV8xmlreader.Name) ;
-               // Each receipt must end on the CFE_Adenda closing tag. Any other tag stops the loop
-               // with an error naming the tag that was found, and the current receipt is not
-               // saved.
+               // A receipt opened by a CFE_Adenda must end on its closing tag. Any other tag stops
+               // the loop with an error naming the tag that was found, and the current receipt is
+               // not saved.
                if ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"CFE_Adenda") == 0 )
                {
                   AV8xmlreader.Read();
                }
-               else
+               else if ( AV96CFEAdenda )
                {
                   AV25error_BC = true;
                   AV10errorMsg = "Se esperaba cierre de CFE_Adenda y se encontro "+AV8xmlreader.Name;
@@ -2235,8 +2241,8 @@ namespace GeneXus.Programs {
       /// <summary>
       /// This saves the current invoice unless it already exists. For envelopes from another
       /// company, a saved invoice that fails prcvalidadatos is reloaded, marked "BE" with rejection
-      /// reason "E05" and the validation text, then saved again. Its id is returned only if that
-      /// second save succeeds.
+      /// reason "E05" and the validation text, then saved again; its id is returned only if that
+      /// second save succeeds. A saved invoice that passes validation is returned at once.
       /// </summary>
       protected void S111632( )
       {
@@ -2286,6 +2292,11 @@ namespace GeneXus.Programs {
                         AV48FECabid = AV12FacturaElectronica.gxTpr_Fecabid;
                         AV73colFECabid.Add(AV48FECabid, 0);
                      }
+                  }
+                  else
+                  {
+                     AV48FECabid = AV12FacturaElectronica.gxTpr_Fecabid;
+                     AV73colFECabid.Add(AV48FECabid, 0);
                   }
                }
                else
@@ -2509,6 +2520,7 @@ namespace GeneXus.Programs {
       private bool AV25error_BC ;
       private bool AV76existetel ;
       private bool AV33errorValores ;
+      private bool AV96CFEAdenda ;
       private bool AV75complejo ;
       private bool A453CMSuperaTope ;
       private bool AV42existe ;

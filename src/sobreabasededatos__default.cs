@@ -38,8 +38,7 @@ namespace GeneXus.Programs {
           prmP002G2 = new Object[] {
           };
           Object[] prmP002G3;
-          // Parameter names and types must match the placeholders in the SQL below. CMN is bound
-          // to the CMSerie column.
+          // Parameter names and types must match the placeholders in the SQL below.
           prmP002G3 = new Object[] {
           new Object[] {"@AV82IDUnicoOSerie",SqlDbType.VarChar,40,0} ,
           new Object[] {"@AV80CMNumero",SqlDbType.Decimal,12,0} ,
@@ -84,7 +83,7 @@ namespace GeneXus.Programs {
           // RUC.
           def= new CursorDef[] {
               new CursorDef("P002G2", "SELECT [eFacRUTEmisorDocNro], [eFacRUTEmisorMail] FROM [eFactura.Rut] ORDER BY [eFacRUTEmisorDocNro] ",true, GxErrorMask.GX_NOMASK, false, this,prmP002G2,0,GxCacheFrequency.OFF,false,false )
-             ,new CursorDef("P002G3", "SELECT [CMN], [CMNumero], [CMSerie], [CMSuperaTope], [CMEstadoCFE] FROM [CfeMaster] WHERE [CM_IDUnico] = @AV82IDUnicoOSerie and [CMNumero] = @AV80CMNumero and [CMSerie] = @CMN ORDER BY [CMN] ",true, GxErrorMask.GX_NOMASK, false, this,prmP002G3,1,GxCacheFrequency.OFF,false,false )
+             ,new CursorDef("P002G3", "SELECT [CMN], [CMNumero], [CMSerie], [CMSuperaTope], [CMEstadoCFE] FROM [CfeMaster] WHERE [CM_IDUnico] = @AV82IDUnicoOSerie and [CMNumero] = @AV80CMNumero and [CMN] = @CMN ORDER BY [CMN] ",true, GxErrorMask.GX_NOMASK, false, this,prmP002G3,1,GxCacheFrequency.OFF,false,false )
              ,new CursorDef("P002G4", "SELECT [EmpresaId], [FEFacturaIdUnico], [FECabId], [FEFechaAlta] FROM [eFactura.Cab] WHERE [EmpresaId] = @AV29empresaID and [FEFacturaIdUnico] = @AV12Fefa" +
              "cturaidunico ORDER BY [EmpresaId], [FEFacturaIdUnico]  OPTION (FAST 1)",true, GxErrorMask.GX_NOMASK, false, this,prmP002G4,1,GxCacheFrequency.OFF,false,false )
              ,new CursorDef("P002G5", "SELECT [EmpresaId], [FEIDDocNro], [FEIDDocSerie], [FEIDDocTipoCFE], [FEEMIRUCEmisor], [FEFechaAlta], [FECabId] FROM [eFactura.Cab] WHERE [EmpresaId] = @AV29empresaID and [FEIDDocNro] = @AV12Feiddocnro and [FEIDDocSerie] = @AV12Feiddocserie and [FEIDDocTipoCFE] = @AV12Feiddoctipocfe and [FEEMIRUCEmisor] = @AV12Fee" +

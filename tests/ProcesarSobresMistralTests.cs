@@ -69,7 +69,7 @@ namespace Tests
 			Exec("INSERT INTO comprobantesmistral VALUES ('Q8', @p0, 'X', @p1::date, @p2, @p3)", numero, fecha, procesado, cfe);
 			if ( estado != null )
 			{
-				Exec("INSERT INTO cfemaster VALUES ('Q8', @p0, 'X', 'M', @p1, @p2)", numero, superaTope, estado);
+				Exec("INSERT INTO cfemaster VALUES ('Q8', @p0, 'Q8', 'X', @p1, @p2)", numero, superaTope, estado);
 			}
 		}
 
@@ -109,6 +109,16 @@ namespace Tests
 			// Two detail lines numbered 1: the second insert is a duplicate key and the save fails.
 			Row(1, Fecha, 0, Cfe(1), "AE");
 			Row(2, Fecha, 0, Cfe(2).Replace("<NroLinDet>2</NroLinDet>", "<NroLinDet>1</NroLinDet>"), "AE");
+			Run("procesarsobresmistral", Fecha);
+			Assert.Null(Invoices());
+			Assert.Equal("1:0,2:0", Marks());
+		}
+
+		[Fact]
+		public void RunWhoseFirstReceiptFailsCommitsNothingThoughTheLastLoads( )
+		{
+			Row(1, Fecha, 0, Cfe(2).Replace("<NroLinDet>2</NroLinDet>", "<NroLinDet>1</NroLinDet>"), "AE");
+			Row(2, Fecha, 0, Cfe(1), "AE");
 			Run("procesarsobresmistral", Fecha);
 			Assert.Null(Invoices());
 			Assert.Equal("1:0,2:0", Marks());

@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Text.RegularExpressions;
 using Xunit;
 using static Tests.TestDb;
 
@@ -33,6 +34,7 @@ namespace Tests
 			{
 				Exec("DELETE FROM " + t + " WHERE empresaid = @p0", Emp);
 			}
+			Exec("DELETE FROM \"efactura.rut\" WHERE efacrutemisordocnro = '211003420017'");
 			SetParm("PATH_WEB", null);
 			if ( Directory.Exists(folder) )
 			{
@@ -71,6 +73,7 @@ namespace Tests
 			Assert.Equal(new long[] {1, 3, 1, 1}, new[] {Rows("facturaelectronicaemitelefonos"), Rows("facturaelectronicadetalle"), Rows("facturaelectronicadetalledetcoditems"), Rows("facturaelectronicareferencia")});
 			Assert.Equal("https://www.efactura.dgi.gub.uy/consultaQR/cfe?215555550010,111,A,2,366.00,10%2F05%2F2024,Pq7%2FLx3m%2BZa8Kd0sVb2Wn4Rt6Yc9Ue1Hf5Gj3Mk7Np0%3D", Scalar("SELECT feqrlink FROM \"efactura.cab\" WHERE empresaid = @e AND fecabid = 2"));
 			Assert.Equal(folder + "cbb\\215555550010-1-A101.bmp", Scalar("SELECT feqrimage FROM \"efactura.cab\" WHERE empresaid = @e AND fecabid = 1"));
+			Assert.Equal("215555550010-1-A101 bmp", Scalar("SELECT concat_ws(' ', feqrimagename, feqrimagetype) FROM \"efactura.cab\" WHERE empresaid = @e AND fecabid = 1"));
 			Assert.True(File.Exists(folder + "cbb/215555550010-2-A111.bmp"));
 			Assert.Equal("2024-05-10", Scalar("SELECT string_agg(resumenpendientefecha::text, ',') FROM resumenpendiente WHERE empresaid = @e"));
 		}
@@ -93,6 +96,27 @@ namespace Tests
 			Assert.Equal(new[] {"", "False"}, new[] {printed[1], printed[2]});
 			Assert.Equal(printed[0] + " 111 B 77 Zr4+Tn 7 1 1 BE RUCEmisor con digito verificador invalido.", Scalar("SELECT concat_ws(' ', fecabid, feiddoctipocfe, feiddocserie, feiddocnro, fehash, sobreeeid, fefacturaesexterna, fenroordidee, feestadoentreempresas, feerror) FROM \"efactura.cab\" WHERE empresaid = @e"));
 			Assert.Equal("E05|No cumple validaciones (*) de Formato comprobantes|RUCEmisor con digito verificador invalido.", Scalar("SELECT concat_ws('|', ferechazoeemotivo, ferechazoeeglosa, ferechazoeedescripcion) FROM facturaelectronicamotivoderechazoee WHERE empresaid = @e"));
+		}
+
+		[Fact]
+		public void ValidReceiptFromAnotherCompanyIsReturnedWithTheIssuersMail( )
+		{
+			Exec("INSERT INTO sobreee (empresaid, sobreeeid, sobreeeackcfeenviado, sobreeeacksobreenviado, sobreeeexterno) VALUES (@p0, 7, 0, 0, 1)", Emp);
+			Exec("INSERT INTO \"efactura.rut\" VALUES ('211003420017', 'prov@norte.example')");
+			File.WriteAllText(folder + "valido.xml", File.ReadAllText(Sobres + "externo.xml").Replace("212345670016", "211003420017"));
+			string[] printed = Load(7, folder + "valido.xml");
+			Assert.Equal(new[] {"", "False"}, new[] {printed[1], printed[2]});
+			Assert.Equal(printed[0] + " 77 prov@norte.example", Scalar("SELECT concat_ws(' ', fecabid, feiddocnro, fecorreoreceptor) FROM \"efactura.cab\" WHERE empresaid = @e"));
+		}
+
+		[Fact]
+		public void EnvelopeOfBareCfeElementsStoresEachReceipt( )
+		{
+			string sobre = Regex.Replace(File.ReadAllText(Sobres + "interno.xml"), "</CFE>.*?</CFE_Adenda>", "</CFE>", RegexOptions.Singleline).Replace("<CFE_Adenda>", "");
+			File.WriteAllText(folder + "sin_adenda.xml", sobre);
+			Assert.Equal(new[] {"1,2", "", "False"}, Load(0, folder + "sin_adenda.xml"));
+			Assert.Equal("1 101 A 1;2 111 A 2", Scalar("SELECT string_agg(concat_ws(' ', fecabid, feiddoctipocfe, feiddocserie, feiddocnro), ';' ORDER BY fecabid) FROM \"efactura.cab\" WHERE empresaid = @e"));
+			Assert.Equal(3, Rows("facturaelectronicadetalle"));
 		}
 
 		[Fact]
