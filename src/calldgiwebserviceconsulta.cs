@@ -261,13 +261,13 @@ namespace GeneXus.Programs
 					}
 					pr_default.readNext(0);
 				}
-				// The cursor is closed here on normal completion and in the catch after an exception.
+				// The cursor is closed here on normal completion; after an exception, cleanup closes
+				// it through CloseOpenCursors.
 				pr_default.close(0);
 			}
 			catch ( Exception e )
 			{
 				new prcdebugfile(context ).execute(  AV43Pgmname,  "Excepcion") ;
-				pr_default.close(0);
 				AV20error = true ;
 				AV12errormsg = e.ToString() ;
 				// The message wraps the full exception text and names the service that was
@@ -293,6 +293,7 @@ namespace GeneXus.Programs
 
 		protected  void CloseOpenCursors( )
 		{
+			pr_default.close(0);
 		}
 
 		public override void initialize( )
