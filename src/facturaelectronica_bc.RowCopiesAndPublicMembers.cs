@@ -28,12 +28,12 @@ public partial class facturaelectronica_bc : GXHttpHandler, IGxSilentTrn
 		obj84.gxTpr_Refrazonref_Z = Z100REFRazonRef;
 		obj84.gxTpr_Reffechacferef_Z = Z101REFFechaCFEref;
 		// Null flags are stored in the SDT as 0 or 1 shorts.
-		obj84.gxTpr_Refindglobal_N = (short)(Convert.ToInt16(n96REFIndGlobal));
-		obj84.gxTpr_Reftpodocref_N = (short)(Convert.ToInt16(n97REFTpoDocRef));
-		obj84.gxTpr_Refserie_N = (short)(Convert.ToInt16(n98REFSerie));
-		obj84.gxTpr_Refnrocferef_N = (short)(Convert.ToInt16(n99REFNroCFERef));
-		obj84.gxTpr_Refrazonref_N = (short)(Convert.ToInt16(n100REFRazonRef));
-		obj84.gxTpr_Reffechacferef_N = (short)(Convert.ToInt16(n101REFFechaCFEref));
+		obj84.gxTpr_Refindglobal_N = Convert.ToInt16(n96REFIndGlobal);
+		obj84.gxTpr_Reftpodocref_N = Convert.ToInt16(n97REFTpoDocRef);
+		obj84.gxTpr_Refserie_N = Convert.ToInt16(n98REFSerie);
+		obj84.gxTpr_Refnrocferef_N = Convert.ToInt16(n99REFNroCFERef);
+		obj84.gxTpr_Refrazonref_N = Convert.ToInt16(n100REFRazonRef);
+		obj84.gxTpr_Reffechacferef_N = Convert.ToInt16(n101REFFechaCFEref);
 		obj84.gxTpr_Modified = nIsMod_84;
 	}
 
@@ -91,8 +91,8 @@ public partial class facturaelectronica_bc : GXHttpHandler, IGxSilentTrn
 		obj85.gxTpr_Ferechazomotivo_Z = Z221FERechazoMotivo;
 		obj85.gxTpr_Ferechazoglosa_Z = Z222FERechazoGlosa;
 		obj85.gxTpr_Ferechazodescripcion_Z = Z301FERechazoDescripcion;
-		obj85.gxTpr_Ferechazoglosa_N = (short)(Convert.ToInt16(n222FERechazoGlosa));
-		obj85.gxTpr_Ferechazodescripcion_N = (short)(Convert.ToInt16(n301FERechazoDescripcion));
+		obj85.gxTpr_Ferechazoglosa_N = Convert.ToInt16(n222FERechazoGlosa);
+		obj85.gxTpr_Ferechazodescripcion_N = Convert.ToInt16(n301FERechazoDescripcion);
 		obj85.gxTpr_Modified = nIsMod_85;
 	}
 
@@ -130,8 +130,8 @@ public partial class facturaelectronica_bc : GXHttpHandler, IGxSilentTrn
 		obj86.gxTpr_Ferechazoeemotivo_Z = Z246FERechazoEEMotivo;
 		obj86.gxTpr_Ferechazoeeglosa_Z = Z247FERechazoEEGlosa;
 		obj86.gxTpr_Ferechazoeedescripcion_Z = Z302FERechazoEEDescripcion;
-		obj86.gxTpr_Ferechazoeeglosa_N = (short)(Convert.ToInt16(n247FERechazoEEGlosa));
-		obj86.gxTpr_Ferechazoeedescripcion_N = (short)(Convert.ToInt16(n302FERechazoEEDescripcion));
+		obj86.gxTpr_Ferechazoeeglosa_N = Convert.ToInt16(n247FERechazoEEGlosa);
+		obj86.gxTpr_Ferechazoeedescripcion_N = Convert.ToInt16(n302FERechazoEEDescripcion);
 		obj86.gxTpr_Modified = nIsMod_86;
 	}
 

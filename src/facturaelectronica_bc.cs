@@ -855,8 +855,8 @@ public partial class facturaelectronica_bc : GXHttpHandler, IGxSilentTrn
 		obj75.gxTpr_Totretencpercepsid_Z = Z164TOTRetencPercepsId;
 		obj75.gxTpr_Totcodret_Z = Z52TOTCodRet;
 		obj75.gxTpr_Totvalretperc_Z = Z53TOTValRetPerc;
-		obj75.gxTpr_Totcodret_N = (short)(Convert.ToInt16(n52TOTCodRet));
-		obj75.gxTpr_Totvalretperc_N = (short)(Convert.ToInt16(n53TOTValRetPerc));
+		obj75.gxTpr_Totcodret_N = Convert.ToInt16(n52TOTCodRet);
+		obj75.gxTpr_Totvalretperc_N = Convert.ToInt16(n53TOTValRetPerc);
 		obj75.gxTpr_Modified = nIsMod_75;
 	}
 
@@ -1240,18 +1240,18 @@ public partial class facturaelectronica_bc : GXHttpHandler, IGxSilentTrn
 		obj76.gxTpr_Detrecargopct_Z = Z70DETRecargoPct;
 		obj76.gxTpr_Detrecargomnt_Z = Z71DETRecargoMnt;
 		obj76.gxTpr_Detmontoitem_Z = Z78DETMontoItem;
-		obj76.gxTpr_Detindfact_N = (short)(Convert.ToInt16(n59DETIndFact));
-		obj76.gxTpr_Detindagenteresp_N = (short)(Convert.ToInt16(n60DETIndAgenteResp));
-		obj76.gxTpr_Detnomitem_N = (short)(Convert.ToInt16(n61DETNomItem));
-		obj76.gxTpr_Detdscitem_N = (short)(Convert.ToInt16(n62DETDscItem));
-		obj76.gxTpr_Detcantidad_N = (short)(Convert.ToInt16(n63DETCantidad));
-		obj76.gxTpr_Detunimed_N = (short)(Convert.ToInt16(n64DETUniMed));
-		obj76.gxTpr_Detpreciounitario_N = (short)(Convert.ToInt16(n65DETPrecioUnitario));
-		obj76.gxTpr_Detdescuentopct_N = (short)(Convert.ToInt16(n66DETDescuentoPct));
-		obj76.gxTpr_Detdescuentomonto_N = (short)(Convert.ToInt16(n67DETDescuentoMonto));
-		obj76.gxTpr_Detrecargopct_N = (short)(Convert.ToInt16(n70DETRecargoPct));
-		obj76.gxTpr_Detrecargomnt_N = (short)(Convert.ToInt16(n71DETRecargoMnt));
-		obj76.gxTpr_Detmontoitem_N = (short)(Convert.ToInt16(n78DETMontoItem));
+		obj76.gxTpr_Detindfact_N = Convert.ToInt16(n59DETIndFact);
+		obj76.gxTpr_Detindagenteresp_N = Convert.ToInt16(n60DETIndAgenteResp);
+		obj76.gxTpr_Detnomitem_N = Convert.ToInt16(n61DETNomItem);
+		obj76.gxTpr_Detdscitem_N = Convert.ToInt16(n62DETDscItem);
+		obj76.gxTpr_Detcantidad_N = Convert.ToInt16(n63DETCantidad);
+		obj76.gxTpr_Detunimed_N = Convert.ToInt16(n64DETUniMed);
+		obj76.gxTpr_Detpreciounitario_N = Convert.ToInt16(n65DETPrecioUnitario);
+		obj76.gxTpr_Detdescuentopct_N = Convert.ToInt16(n66DETDescuentoPct);
+		obj76.gxTpr_Detdescuentomonto_N = Convert.ToInt16(n67DETDescuentoMonto);
+		obj76.gxTpr_Detrecargopct_N = Convert.ToInt16(n70DETRecargoPct);
+		obj76.gxTpr_Detrecargomnt_N = Convert.ToInt16(n71DETRecargoMnt);
+		obj76.gxTpr_Detmontoitem_N = Convert.ToInt16(n78DETMontoItem);
 		obj76.gxTpr_Modified = nIsMod_76;
 	}
 
@@ -1556,8 +1556,8 @@ public partial class facturaelectronica_bc : GXHttpHandler, IGxSilentTrn
 		obj77.gxTpr_Detcoditemid_Z = Z165DETCodItemId;
 		obj77.gxTpr_Dettpocod_Z = Z57DETTpoCod;
 		obj77.gxTpr_Detcod_Z = Z58DETCod;
-		obj77.gxTpr_Dettpocod_N = (short)(Convert.ToInt16(n57DETTpoCod));
-		obj77.gxTpr_Detcod_N = (short)(Convert.ToInt16(n58DETCod));
+		obj77.gxTpr_Dettpocod_N = Convert.ToInt16(n57DETTpoCod);
+		obj77.gxTpr_Detcod_N = Convert.ToInt16(n58DETCod);
 		obj77.gxTpr_Modified = nIsMod_77;
 	}
 
@@ -1822,8 +1822,8 @@ public partial class facturaelectronica_bc : GXHttpHandler, IGxSilentTrn
 		obj78.gxTpr_Detdescid_Z = Z166DETDescId;
 		obj78.gxTpr_Detdesctipo_Z = Z68DETDescTipo;
 		obj78.gxTpr_Detdescval_Z = Z69DETDescVal;
-		obj78.gxTpr_Detdesctipo_N = (short)(Convert.ToInt16(n68DETDescTipo));
-		obj78.gxTpr_Detdescval_N = (short)(Convert.ToInt16(n69DETDescVal));
+		obj78.gxTpr_Detdesctipo_N = Convert.ToInt16(n68DETDescTipo);
+		obj78.gxTpr_Detdescval_N = Convert.ToInt16(n69DETDescVal);
 		obj78.gxTpr_Modified = nIsMod_78;
 	}
 
@@ -2088,8 +2088,8 @@ public partial class facturaelectronica_bc : GXHttpHandler, IGxSilentTrn
 		obj79.gxTpr_Detrecargoid_Z = Z167DetRecargoId;
 		obj79.gxTpr_Detrecargotipo_Z = Z72DETRecargoTipo;
 		obj79.gxTpr_Detrecargoval_Z = Z73DETRecargoVal;
-		obj79.gxTpr_Detrecargotipo_N = (short)(Convert.ToInt16(n72DETRecargoTipo));
-		obj79.gxTpr_Detrecargoval_N = (short)(Convert.ToInt16(n73DETRecargoVal));
+		obj79.gxTpr_Detrecargotipo_N = Convert.ToInt16(n72DETRecargoTipo);
+		obj79.gxTpr_Detrecargoval_N = Convert.ToInt16(n73DETRecargoVal);
 		obj79.gxTpr_Modified = nIsMod_79;
 	}
 
@@ -2368,10 +2368,10 @@ public partial class facturaelectronica_bc : GXHttpHandler, IGxSilentTrn
 		obj80.gxTpr_Dettasa_Z = Z75DETTasa;
 		obj80.gxTpr_Detmntsujetoaret_Z = Z76DETMntSujetoaRet;
 		obj80.gxTpr_Detvalretperc_Z = Z77DETValRetPerc;
-		obj80.gxTpr_Detcodret_N = (short)(Convert.ToInt16(n74DETCodRet));
-		obj80.gxTpr_Dettasa_N = (short)(Convert.ToInt16(n75DETTasa));
-		obj80.gxTpr_Detmntsujetoaret_N = (short)(Convert.ToInt16(n76DETMntSujetoaRet));
-		obj80.gxTpr_Detvalretperc_N = (short)(Convert.ToInt16(n77DETValRetPerc));
+		obj80.gxTpr_Detcodret_N = Convert.ToInt16(n74DETCodRet);
+		obj80.gxTpr_Dettasa_N = Convert.ToInt16(n75DETTasa);
+		obj80.gxTpr_Detmntsujetoaret_N = Convert.ToInt16(n76DETMntSujetoaRet);
+		obj80.gxTpr_Detvalretperc_N = Convert.ToInt16(n77DETValRetPerc);
 		obj80.gxTpr_Modified = nIsMod_80;
 	}
 
@@ -2650,9 +2650,9 @@ public partial class facturaelectronica_bc : GXHttpHandler, IGxSilentTrn
 		obj81.gxTpr_Subglosasti_Z = Z80SUBGlosaSTI;
 		obj81.gxTpr_Subordensti_Z = Z81SUBOrdenSTI;
 		obj81.gxTpr_Subvalsubtotsti_Z = Z82SUBValSubtotSTI;
-		obj81.gxTpr_Subglosasti_N = (short)(Convert.ToInt16(n80SUBGlosaSTI));
-		obj81.gxTpr_Subordensti_N = (short)(Convert.ToInt16(n81SUBOrdenSTI));
-		obj81.gxTpr_Subvalsubtotsti_N = (short)(Convert.ToInt16(n82SUBValSubtotSTI));
+		obj81.gxTpr_Subglosasti_N = Convert.ToInt16(n80SUBGlosaSTI);
+		obj81.gxTpr_Subordensti_N = Convert.ToInt16(n81SUBOrdenSTI);
+		obj81.gxTpr_Subvalsubtotsti_N = Convert.ToInt16(n82SUBValSubtotSTI);
 		obj81.gxTpr_Modified = nIsMod_81;
 	}
 
@@ -2948,12 +2948,12 @@ public partial class facturaelectronica_bc : GXHttpHandler, IGxSilentTrn
 		obj82.gxTpr_Drgglosadr_Z = Z87DRGGlosaDR;
 		obj82.gxTpr_Drgvalordr_Z = Z88DRGValorDR;
 		obj82.gxTpr_Drgindfactdr_Z = Z89DRGIndFactDR;
-		obj82.gxTpr_Drgtpomovdr_N = (short)(Convert.ToInt16(n84DRGTpoMovDR));
-		obj82.gxTpr_Drgtpodr_N = (short)(Convert.ToInt16(n85DRGTpoDR));
-		obj82.gxTpr_Drgcoddr_N = (short)(Convert.ToInt16(n86DRGCodDR));
-		obj82.gxTpr_Drgglosadr_N = (short)(Convert.ToInt16(n87DRGGlosaDR));
-		obj82.gxTpr_Drgvalordr_N = (short)(Convert.ToInt16(n88DRGValorDR));
-		obj82.gxTpr_Drgindfactdr_N = (short)(Convert.ToInt16(n89DRGIndFactDR));
+		obj82.gxTpr_Drgtpomovdr_N = Convert.ToInt16(n84DRGTpoMovDR);
+		obj82.gxTpr_Drgtpodr_N = Convert.ToInt16(n85DRGTpoDR);
+		obj82.gxTpr_Drgcoddr_N = Convert.ToInt16(n86DRGCodDR);
+		obj82.gxTpr_Drgglosadr_N = Convert.ToInt16(n87DRGGlosaDR);
+		obj82.gxTpr_Drgvalordr_N = Convert.ToInt16(n88DRGValorDR);
+		obj82.gxTpr_Drgindfactdr_N = Convert.ToInt16(n89DRGIndFactDR);
 		obj82.gxTpr_Modified = nIsMod_82;
 	}
 
@@ -3231,10 +3231,10 @@ public partial class facturaelectronica_bc : GXHttpHandler, IGxSilentTrn
 		obj83.gxTpr_Mpglosamp_Z = Z92MPGlosaMP;
 		obj83.gxTpr_Mpordenmp_Z = Z93MPOrdenMP;
 		obj83.gxTpr_Mpvalorpago_Z = Z94MPValorPago;
-		obj83.gxTpr_Mpcodmp_N = (short)(Convert.ToInt16(n91MPCodMP));
-		obj83.gxTpr_Mpglosamp_N = (short)(Convert.ToInt16(n92MPGlosaMP));
-		obj83.gxTpr_Mpordenmp_N = (short)(Convert.ToInt16(n93MPOrdenMP));
-		obj83.gxTpr_Mpvalorpago_N = (short)(Convert.ToInt16(n94MPValorPago));
+		obj83.gxTpr_Mpcodmp_N = Convert.ToInt16(n91MPCodMP);
+		obj83.gxTpr_Mpglosamp_N = Convert.ToInt16(n92MPGlosaMP);
+		obj83.gxTpr_Mpordenmp_N = Convert.ToInt16(n93MPOrdenMP);
+		obj83.gxTpr_Mpvalorpago_N = Convert.ToInt16(n94MPValorPago);
 		obj83.gxTpr_Modified = nIsMod_83;
 	}
 
