@@ -21,7 +21,7 @@ namespace GeneXus.Programs {
 						  DateTime AV2FEFechaAlta ,
 						  long AV3FECabId )
 		{
-			LoadKey(new Object[] {(long)AV1EmpresaId, (DateTime)AV2FEFechaAlta, (long)AV3FECabId});
+			LoadKey(new Object[] {AV1EmpresaId, AV2FEFechaAlta, AV3FECabId});
 		}
 
 		public IGxCollection GetMessages( )

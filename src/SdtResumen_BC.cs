@@ -23,7 +23,7 @@ namespace GeneXus.Programs {
                         DateTime AV112RepFechaResumen ,
                         short AV113RepSecEnvio )
       {
-         LoadKey(new Object[] {(long)AV1EmpresaId, (long)AV111RepRUCEmisor, (DateTime)AV112RepFechaResumen, (short)AV113RepSecEnvio});
+         LoadKey(new Object[] {AV1EmpresaId, AV111RepRUCEmisor, AV112RepFechaResumen, AV113RepSecEnvio});
       }
 
       public IGxCollection GetMessages( )

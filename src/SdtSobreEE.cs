@@ -17,7 +17,7 @@ namespace GeneXus.Programs {
       public void Load( long AV1EmpresaId ,
                         long AV236SobreEEId )
       {
-         LoadKey(new Object[] {(long)AV1EmpresaId,(long)AV236SobreEEId});
+         LoadKey(new Object[] {AV1EmpresaId,AV236SobreEEId});
       }
 
       public IGxCollection GetMessages( )

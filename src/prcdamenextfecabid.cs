@@ -63,7 +63,7 @@ namespace GeneXus.Programs {
             AV11FECabId = A3FECabId;
          }
          pr_default.close(0);
-         AV11FECabId = (long)(AV11FECabId+1);
+         AV11FECabId = AV11FECabId+1;
          cleanup();
       }
 

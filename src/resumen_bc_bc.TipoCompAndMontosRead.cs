@@ -353,7 +353,7 @@ namespace GeneXus.Programs {
 					{
 						// Remove and adjust counter to allow correct positioning
 						((SdtResumen_BC_TipoComp)bcResumen_BC.gxTpr_Tipocomp.Item(nGXsfl_14_idx)).gxTpr_Montos.RemoveElement(nGXsfl_15_idx);
-						nGXsfl_15_idx = (int)(nGXsfl_15_idx-1);
+						nGXsfl_15_idx = nGXsfl_15_idx-1;
 					}
 					else
 					{
@@ -443,7 +443,7 @@ namespace GeneXus.Programs {
 					{
 						// Remove and adjust counter to allow correct positioning
 						((SdtResumen_BC_TipoComp)bcResumen_BC.gxTpr_Tipocomp.Item(nGXsfl_14_idx)).gxTpr_Rangoutil.RemoveElement(nGXsfl_16_idx);
-						nGXsfl_16_idx = (int)(nGXsfl_16_idx-1);
+						nGXsfl_16_idx = nGXsfl_16_idx-1;
 					}
 					else
 					{
@@ -531,7 +531,7 @@ namespace GeneXus.Programs {
 					{
 						// Remove and adjust counter to allow correct positioning
 						((SdtResumen_BC_TipoComp)bcResumen_BC.gxTpr_Tipocomp.Item(nGXsfl_14_idx)).gxTpr_Rangoanul.RemoveElement(nGXsfl_17_idx);
-						nGXsfl_17_idx = (int)(nGXsfl_17_idx-1);
+						nGXsfl_17_idx = nGXsfl_17_idx-1;
 					}
 					else
 					{

@@ -560,7 +560,7 @@ namespace GeneXus.Programs {
 					{
 						// Remove and adjust counter to allow correct positioning
 						bcResumen_BC.gxTpr_Tipocomp.RemoveElement(nGXsfl_14_idx);
-						nGXsfl_14_idx = (int)(nGXsfl_14_idx-1);
+						nGXsfl_14_idx = nGXsfl_14_idx-1;
 					}
 					else
 					{
@@ -1148,7 +1148,7 @@ namespace GeneXus.Programs {
 
 		protected void ReadRow0214( )
 		{
-			nGXsfl_14_idx = (int)(nGXsfl_14_idx+1);
+			nGXsfl_14_idx = nGXsfl_14_idx+1;
 			RowToVars14( ((SdtResumen_BC_TipoComp)bcResumen_BC.gxTpr_Tipocomp.Item(nGXsfl_14_idx)), 1) ;
 		}
 
@@ -1165,7 +1165,7 @@ namespace GeneXus.Programs {
 
 		protected void ReadRow0215( )
 		{
-			nGXsfl_15_idx = (int)(nGXsfl_15_idx+1);
+			nGXsfl_15_idx = nGXsfl_15_idx+1;
 			RowToVars15( ((SdtResumen_BC_TipoComp_Montos)((SdtResumen_BC_TipoComp)bcResumen_BC.gxTpr_Tipocomp.Item(nGXsfl_14_idx)).gxTpr_Montos.Item(nGXsfl_15_idx)), 1) ;
 		}
 
@@ -1182,7 +1182,7 @@ namespace GeneXus.Programs {
 
 		protected void ReadRow0216( )
 		{
-			nGXsfl_16_idx = (int)(nGXsfl_16_idx+1);
+			nGXsfl_16_idx = nGXsfl_16_idx+1;
 			RowToVars16( ((SdtResumen_BC_TipoComp_RangoUtil)((SdtResumen_BC_TipoComp)bcResumen_BC.gxTpr_Tipocomp.Item(nGXsfl_14_idx)).gxTpr_Rangoutil.Item(nGXsfl_16_idx)), 1) ;
 		}
 
@@ -1199,14 +1199,14 @@ namespace GeneXus.Programs {
 
 		protected void ReadRow0217( )
 		{
-			nGXsfl_17_idx = (int)(nGXsfl_17_idx+1);
+			nGXsfl_17_idx = nGXsfl_17_idx+1;
 			RowToVars17( ((SdtResumen_BC_TipoComp_RangoAnul)((SdtResumen_BC_TipoComp)bcResumen_BC.gxTpr_Tipocomp.Item(nGXsfl_14_idx)).gxTpr_Rangoanul.Item(nGXsfl_17_idx)), 1) ;
 		}
 
 		protected void InitializeNonKey0213( )
 		{
 			A233RepIdEmisor = 0;
-			A234RepFechaFirma = (DateTime)(DateTime.MinValue);
+			A234RepFechaFirma = DateTime.MinValue;
 			A235RepCantidadComprobantes = 0;
 		}
 
@@ -1506,10 +1506,10 @@ namespace GeneXus.Programs {
 		{
 			BackMsgLst = context.GX_msglist;
 			context.GX_msglist = LclMsgLst;
-			A1EmpresaId = (long)((long)getParm(obj,0));
-			A111RepRUCEmisor = (long)((long)getParm(obj,1));
-			A112RepFechaResumen = (DateTime)((DateTime)getParm(obj,2));
-			A113RepSecEnvio = (short)((short)getParm(obj,3));
+			A1EmpresaId = (long)getParm(obj,0);
+			A111RepRUCEmisor = (long)getParm(obj,1);
+			A112RepFechaResumen = (DateTime)getParm(obj,2);
+			A113RepSecEnvio = (short)getParm(obj,3);
 			AnyError = 0;
 			context.GX_msglist.removeAllItems();
 			InitializeNonKey0213( ) ;
@@ -1560,7 +1560,7 @@ namespace GeneXus.Programs {
 						nRcdExists_15 = 1;
 						nIsMod_15 = 0;
 						AddRow0215( ) ;
-						nGXsfl_15_idx = (int)(nGXsfl_15_idx+1);
+						nGXsfl_15_idx = nGXsfl_15_idx+1;
 						ScanKeyNext0215( ) ;
 					}
 					ScanKeyEnd0215( ) ;
@@ -1574,7 +1574,7 @@ namespace GeneXus.Programs {
 						nRcdExists_16 = 1;
 						nIsMod_16 = 0;
 						AddRow0216( ) ;
-						nGXsfl_16_idx = (int)(nGXsfl_16_idx+1);
+						nGXsfl_16_idx = nGXsfl_16_idx+1;
 						ScanKeyNext0216( ) ;
 					}
 					ScanKeyEnd0216( ) ;
@@ -1588,11 +1588,11 @@ namespace GeneXus.Programs {
 						nRcdExists_17 = 1;
 						nIsMod_17 = 0;
 						AddRow0217( ) ;
-						nGXsfl_17_idx = (int)(nGXsfl_17_idx+1);
+						nGXsfl_17_idx = nGXsfl_17_idx+1;
 						ScanKeyNext0217( ) ;
 					}
 					ScanKeyEnd0217( ) ;
-					nGXsfl_14_idx = (int)(nGXsfl_14_idx+1);
+					nGXsfl_14_idx = nGXsfl_14_idx+1;
 					ScanKeyNext0214( ) ;
 				}
 				ScanKeyEnd0214( ) ;
@@ -1757,9 +1757,9 @@ namespace GeneXus.Programs {
 		{
 			if ( AnyError == 0 )
 			{
-				return (int)(0) ;
+				return 0 ;
 			}
-			return (int)(1) ;
+			return 1 ;
 		}
 
 		public msglist GetMessages( )
@@ -1848,8 +1848,8 @@ namespace GeneXus.Programs {
 			A135RDUSerie = "";
 			Z138RDASerie = "";
 			A138RDASerie = "";
-			Z234RepFechaFirma = (DateTime)(DateTime.MinValue);
-			A234RepFechaFirma = (DateTime)(DateTime.MinValue);
+			Z234RepFechaFirma = DateTime.MinValue;
+			A234RepFechaFirma = DateTime.MinValue;
 			BC00022_A140RDANroHasta = new int[1] ;
 			BC00023_A138RDASerie = new string[] {""} ;
 			BC00023_A139RDANroDesde = new int[1] ;

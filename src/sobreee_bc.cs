@@ -120,7 +120,7 @@ public class sobreee_bc : GXHttpHandler, IGxSilentTrn
 
 	protected void CONFIRM_0D41( )
 	{
-		nGXsfl_41_idx = (short)(0) ;
+		nGXsfl_41_idx = 0 ;
 		while ( nGXsfl_41_idx < bcSobreEE.gxTpr_Rechazo.Count )
 		{
 			ReadRow0D41( ) ;
@@ -790,7 +790,7 @@ public class sobreee_bc : GXHttpHandler, IGxSilentTrn
 	/// </summary>
 	protected void ProcessNestedLevel0D41( )
 	{
-		nGXsfl_41_idx = (short)(0) ;
+		nGXsfl_41_idx = 0 ;
 		while ( nGXsfl_41_idx < bcSobreEE.gxTpr_Rechazo.Count )
 		{
 			ReadRow0D41( ) ;
@@ -835,7 +835,7 @@ public class sobreee_bc : GXHttpHandler, IGxSilentTrn
 		if ( AnyError == 0 )
 		{
 			/* Batch = Update */
-			nGXsfl_41_idx = (short)(0) ;
+			nGXsfl_41_idx = 0 ;
 			while ( nGXsfl_41_idx < bcSobreEE.gxTpr_Rechazo.Count )
 			{
 				ReadRow0D41( ) ;
@@ -1497,7 +1497,7 @@ public class sobreee_bc : GXHttpHandler, IGxSilentTrn
 	{
 		A237SobreEEFecha = DateTime.MinValue;
 		n237SobreEEFecha = false;
-		A238SobreEEFechaHora = (DateTime)(DateTime.MinValue);
+		A238SobreEEFechaHora = DateTime.MinValue;
 		n238SobreEEFechaHora = false;
 		A196SobreEEXMLGenerado = "";
 		n196SobreEEXMLGenerado = false;
@@ -1793,8 +1793,8 @@ public class sobreee_bc : GXHttpHandler, IGxSilentTrn
 		// messages are collected; the original list is restored at the end.
 		BackMsgLst = context.GX_msglist;
 		context.GX_msglist = LclMsgLst;
-		A1EmpresaId = (long)((long)getParm(obj,0));
-		A236SobreEEId = (long)((long)getParm(obj,1));
+		A1EmpresaId = (long)getParm(obj,0);
+		A236SobreEEId = (long)getParm(obj,1);
 		n236SobreEEId = false;
 		AnyError = 0;
 		context.GX_msglist.removeAllItems();
@@ -2031,9 +2031,9 @@ public class sobreee_bc : GXHttpHandler, IGxSilentTrn
 	{
 		if ( AnyError == 0 )
 		{
-			return (int)(0) ;
+			return 0 ;
 		}
-		return (int)(1) ;
+		return 1 ;
 	}
 
 	public msglist GetMessages( )
@@ -2138,8 +2138,8 @@ public class sobreee_bc : GXHttpHandler, IGxSilentTrn
 		sMode40 = "";
 		Z237SobreEEFecha = DateTime.MinValue;
 		A237SobreEEFecha = DateTime.MinValue;
-		Z238SobreEEFechaHora = (DateTime)(DateTime.MinValue);
-		A238SobreEEFechaHora = (DateTime)(DateTime.MinValue);
+		Z238SobreEEFechaHora = DateTime.MinValue;
+		A238SobreEEFechaHora = DateTime.MinValue;
 		Z308SobreeEENomArch = "";
 		A308SobreeEENomArch = "";
 		Z241SobreEEEstado = "";
