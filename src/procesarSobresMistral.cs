@@ -27,7 +27,7 @@ namespace GeneXus.Programs {
          A447CMCFEFirmado = "";
          A445CMN = "";
          A443CMSerie = "";
-         AV22FechaHoraActual = (DateTime)(DateTime.MinValue);
+         AV22FechaHoraActual = DateTime.MinValue;
          AV79ContenidoSobre = "";
          AV82sobreTemp = "";
          GXt_char1 = "";

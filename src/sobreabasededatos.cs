@@ -220,40 +220,40 @@ namespace GeneXus.Programs {
          // Each header tag of the envelope cover is skipped only when present. Their values are
          // not kept. Names are compared with the document's own prefix added, so namespaced and
          // unprefixed envelopes both match.
-         if ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"RutReceptor") == 0 )
+         if ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"RutReceptor") == 0 )
          {
             AV8xmlreader.Read();
          }
-         if ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"RUCEmisor") == 0 )
+         if ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"RUCEmisor") == 0 )
          {
             AV8xmlreader.Read();
          }
-         if ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"Idemisor") == 0 )
+         if ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"Idemisor") == 0 )
          {
             AV8xmlreader.Read();
          }
-         if ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"CantCFE") == 0 )
+         if ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"CantCFE") == 0 )
          {
             AV8xmlreader.Read();
          }
-         if ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"Fecha") == 0 )
+         if ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"Fecha") == 0 )
          {
             AV8xmlreader.Read();
          }
-         if ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"X509Certificate") == 0 )
+         if ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"X509Certificate") == 0 )
          {
             AV8xmlreader.Read();
          }
-         if ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"Caratula") == 0 )
+         if ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"Caratula") == 0 )
          {
             AV8xmlreader.Read();
          }
          // The loop runs once per CFE_Adenda or bare CFE element and stops at the first other tag.
          // At that point the envelope closing tag is expected, which is checked after the loop.
-         if ( ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"CFE_Adenda") == 0 ) || ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"CFE") == 0 ) )
+         if ( ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"CFE_Adenda") == 0 ) || ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"CFE") == 0 ) )
          {
             AV41FENroOrdIdEE = 0;
-            while ( ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"CFE_Adenda") == 0 ) || ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"CFE") == 0 ) )
+            while ( ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"CFE_Adenda") == 0 ) || ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"CFE") == 0 ) )
             {
                new GeneXus.Programs.prcdebugfile(context ).execute(  AV85Pgmname, "Encuentro Tag CFE_Adenda") ;
                // This is a sequential 1-based position of the receipt within the envelope. It is
@@ -301,7 +301,7 @@ namespace GeneXus.Programs {
                AV12FacturaElectronica.gxTpr_Feestadoentreempresas = "";
                // Inside a CFE_Adenda the reader first steps onto its CFE; a bare CFE is already
                // there.
-               AV96CFEAdenda = (bool)((StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"CFE_Adenda") == 0));
+               AV96CFEAdenda = (StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"CFE_Adenda") == 0);
                if ( AV96CFEAdenda )
                {
                   AV8xmlreader.Read();
@@ -312,19 +312,19 @@ namespace GeneXus.Programs {
                // The reader steps into the CFE and remembers the document-type tag (eTck, eFact,
                // eRem, eResg or any other). Its closing tag is matched later by name so it can be
                // skipped.
-               if ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"CFE") == 0 )
+               if ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"CFE") == 0 )
                {
                   AV8xmlreader.Read();
-                  if ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"eTck") == 0 )
+                  if ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"eTck") == 0 )
                   {
                   }
-                  else if ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"eFact") == 0 )
+                  else if ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"eFact") == 0 )
                   {
                   }
-                  else if ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"eRem") == 0 )
+                  else if ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"eRem") == 0 )
                   {
                   }
-                  else if ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"eResg") == 0 )
+                  else if ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"eResg") == 0 )
                   {
                   }
                   AV11CFEString = AV8xmlreader.Name;
@@ -332,7 +332,7 @@ namespace GeneXus.Programs {
                }
                // TmstFirma feeds the QR date and the summary date. When it is absent the field is
                // set to null.
-               if ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"TmstFirma") == 0 )
+               if ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"TmstFirma") == 0 )
                {
                   GXt_dtime1 = DateTime.MinValue;
                   new GeneXus.Programs.prcstringdgiafecha(context ).execute(  AV8xmlreader.Value, out  GXt_dtime1) ;
@@ -343,17 +343,17 @@ namespace GeneXus.Programs {
                {
                   AV12FacturaElectronica.gxTv_SdtFacturaElectronica_Fecabtmstfirma_SetNull();
                }
-               if ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"Encabezado") == 0 )
+               if ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"Encabezado") == 0 )
                {
                   AV8xmlreader.Read();
                }
-               if ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"IdDoc") == 0 )
+               if ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"IdDoc") == 0 )
                {
                   AV8xmlreader.Read();
                }
                new GeneXus.Programs.prcdebugfile(context ).execute(  AV85Pgmname, "El siguiente tag deberia ser \"TipoCFE\" y es :") ;
                new GeneXus.Programs.prcdebugfile(context ).execute(  AV85Pgmname, AV8xmlreader.Name) ;
-               if ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"TipoCFE") == 0 )
+               if ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"TipoCFE") == 0 )
                {
                   // Numeric fields are parsed with "." as the decimal separator, whatever the
                   // culture. The cast to short or int truncates, so a value outside the target
@@ -365,7 +365,7 @@ namespace GeneXus.Programs {
                {
                   AV12FacturaElectronica.gxTv_SdtFacturaElectronica_Feiddoctipocfe_SetNull();
                }
-               if ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"Serie") == 0 )
+               if ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"Serie") == 0 )
                {
                   AV12FacturaElectronica.gxTpr_Feiddocserie = AV8xmlreader.Value;
                   AV8xmlreader.Read();
@@ -374,7 +374,7 @@ namespace GeneXus.Programs {
                {
                   AV12FacturaElectronica.gxTv_SdtFacturaElectronica_Feiddocserie_SetNull();
                }
-               if ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"Nro") == 0 )
+               if ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"Nro") == 0 )
                {
                   AV12FacturaElectronica.gxTpr_Feiddocnro = (int)(NumberUtil.Val( AV8xmlreader.Value, "."));
                   AV8xmlreader.Read();
@@ -383,7 +383,7 @@ namespace GeneXus.Programs {
                {
                   AV12FacturaElectronica.gxTv_SdtFacturaElectronica_Feiddocnro_SetNull();
                }
-               if ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"FchEmis") == 0 )
+               if ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"FchEmis") == 0 )
                {
                   GXt_date2 = DateTime.MinValue;
                   new GeneXus.Programs.prcstringdgiafechav2(context ).execute(  AV8xmlreader.Value, out  GXt_date2) ;
@@ -394,7 +394,7 @@ namespace GeneXus.Programs {
                {
                   AV12FacturaElectronica.gxTv_SdtFacturaElectronica_Feiddocfchemis_SetNull();
                }
-               if ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"TipoTraslado") == 0 )
+               if ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"TipoTraslado") == 0 )
                {
                   AV12FacturaElectronica.gxTpr_Feiddoctipotraslado = (short)(NumberUtil.Val( AV8xmlreader.Value, "."));
                   AV8xmlreader.Read();
@@ -403,7 +403,7 @@ namespace GeneXus.Programs {
                {
                   AV12FacturaElectronica.gxTv_SdtFacturaElectronica_Feiddoctipotraslado_SetNull();
                }
-               if ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"PeriodoDesde") == 0 )
+               if ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"PeriodoDesde") == 0 )
                {
                   GXt_date2 = DateTime.MinValue;
                   new GeneXus.Programs.prcstringdgiafechav2(context ).execute(  AV8xmlreader.Value, out  GXt_date2) ;
@@ -414,7 +414,7 @@ namespace GeneXus.Programs {
                {
                   AV12FacturaElectronica.gxTv_SdtFacturaElectronica_Feiddocperiododesde_SetNull();
                }
-               if ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"PeriodoHasta") == 0 )
+               if ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"PeriodoHasta") == 0 )
                {
                   GXt_date2 = DateTime.MinValue;
                   new GeneXus.Programs.prcstringdgiafechav2(context ).execute(  AV8xmlreader.Value, out  GXt_date2) ;
@@ -425,7 +425,7 @@ namespace GeneXus.Programs {
                {
                   AV12FacturaElectronica.gxTv_SdtFacturaElectronica_Feiddocperiodohasta_SetNull();
                }
-               if ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"MntBruto") == 0 )
+               if ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"MntBruto") == 0 )
                {
                   // MntBruto is stored through a short cast, so it keeps only the integer part of
                   // the text.
@@ -436,7 +436,7 @@ namespace GeneXus.Programs {
                {
                   AV12FacturaElectronica.gxTv_SdtFacturaElectronica_Feiddocmntbruto_SetNull();
                }
-               if ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"FmaPago") == 0 )
+               if ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"FmaPago") == 0 )
                {
                   AV12FacturaElectronica.gxTpr_Feiddocfmapago = (short)(NumberUtil.Val( AV8xmlreader.Value, "."));
                   AV8xmlreader.Read();
@@ -445,7 +445,7 @@ namespace GeneXus.Programs {
                {
                   AV12FacturaElectronica.gxTv_SdtFacturaElectronica_Feiddocfmapago_SetNull();
                }
-               if ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"FchVenc") == 0 )
+               if ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"FchVenc") == 0 )
                {
                   GXt_date2 = DateTime.MinValue;
                   new GeneXus.Programs.prcstringdgiafechav2(context ).execute(  AV8xmlreader.Value, out  GXt_date2) ;
@@ -456,7 +456,7 @@ namespace GeneXus.Programs {
                {
                   AV12FacturaElectronica.gxTv_SdtFacturaElectronica_Feiddocfchvenc_SetNull();
                }
-               if ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"ClauVenta") == 0 )
+               if ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"ClauVenta") == 0 )
                {
                   AV12FacturaElectronica.gxTpr_Feiddocclauventa = StringUtil.Trim( AV8xmlreader.Value);
                   AV8xmlreader.Read();
@@ -465,7 +465,7 @@ namespace GeneXus.Programs {
                {
                   AV12FacturaElectronica.gxTv_SdtFacturaElectronica_Feiddocclauventa_SetNull();
                }
-               if ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"ModVenta") == 0 )
+               if ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"ModVenta") == 0 )
                {
                   AV12FacturaElectronica.gxTpr_Feiddocmodventa = (short)(NumberUtil.Val( AV8xmlreader.Value, "."));
                   AV8xmlreader.Read();
@@ -474,7 +474,7 @@ namespace GeneXus.Programs {
                {
                   AV12FacturaElectronica.gxTv_SdtFacturaElectronica_Feiddocmodventa_SetNull();
                }
-               if ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"ViaTransp") == 0 )
+               if ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"ViaTransp") == 0 )
                {
                   AV12FacturaElectronica.gxTpr_Feiddocviatransp = (short)(NumberUtil.Val( AV8xmlreader.Value, "."));
                   AV8xmlreader.Read();
@@ -483,7 +483,7 @@ namespace GeneXus.Programs {
                {
                   AV12FacturaElectronica.gxTv_SdtFacturaElectronica_Feiddocviatransp_SetNull();
                }
-               if ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"InfoAdicionalDoc") == 0 )
+               if ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"InfoAdicionalDoc") == 0 )
                {
                   AV12FacturaElectronica.gxTpr_Feiddocinfoadicionaldoc = AV8xmlreader.Value;
                   AV8xmlreader.Read();
@@ -492,17 +492,17 @@ namespace GeneXus.Programs {
                {
                   AV12FacturaElectronica.gxTv_SdtFacturaElectronica_Feiddocinfoadicionaldoc_SetNull();
                }
-               if ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"IdDoc") == 0 )
+               if ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"IdDoc") == 0 )
                {
                   AV8xmlreader.Read();
                }
-               if ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"Emisor") == 0 )
+               if ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"Emisor") == 0 )
                {
                   AV8xmlreader.Read();
                }
                new GeneXus.Programs.prcdebugfile(context ).execute(  AV85Pgmname, "El siguiente tag deberia ser \"RUCEmisor\" y es :") ;
                new GeneXus.Programs.prcdebugfile(context ).execute(  AV85Pgmname, AV8xmlreader.Name) ;
-               if ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"RUCEmisor") == 0 )
+               if ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"RUCEmisor") == 0 )
                {
                   AV12FacturaElectronica.gxTpr_Feemirucemisor = (long)(NumberUtil.Val( AV8xmlreader.Value, "."));
                   AV8xmlreader.Read();
@@ -517,7 +517,7 @@ namespace GeneXus.Programs {
                {
                   A264eFacRUTEmisorDocNro = P002G2_A264eFacRUTEmisorDocNro[0];
                   A267eFacRUTEmisorMail = P002G2_A267eFacRUTEmisorMail[0];
-                  if ( StringUtil.StrCmp(A264eFacRUTEmisorDocNro, StringUtil.Trim( StringUtil.Str( (decimal)(AV12FacturaElectronica.gxTpr_Feemirucemisor), 12, 0))) == 0 )
+                  if ( StringUtil.StrCmp(A264eFacRUTEmisorDocNro, StringUtil.Trim( StringUtil.Str( AV12FacturaElectronica.gxTpr_Feemirucemisor, 12, 0))) == 0 )
                   {
                      AV12FacturaElectronica.gxTpr_Fecorreoreceptor = A267eFacRUTEmisorMail;
                   }
@@ -526,7 +526,7 @@ namespace GeneXus.Programs {
                pr_default.close(0);
                new GeneXus.Programs.prcdebugfile(context ).execute(  AV85Pgmname, "El siguiente tag deberia ser \"RznSoc\" y es :") ;
                new GeneXus.Programs.prcdebugfile(context ).execute(  AV85Pgmname, AV8xmlreader.Name) ;
-               if ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"RznSoc") == 0 )
+               if ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"RznSoc") == 0 )
                {
                   new GeneXus.Programs.prcdebugfile(context ).execute(  AV85Pgmname, "Procesando \"RznSoc\":") ;
                   AV12FacturaElectronica.gxTpr_Feemirznsoc = AV8xmlreader.Value;
@@ -538,7 +538,7 @@ namespace GeneXus.Programs {
                }
                new GeneXus.Programs.prcdebugfile(context ).execute(  AV85Pgmname, "El siguiente tag deberia ser \"NomComercial\" y es :") ;
                new GeneXus.Programs.prcdebugfile(context ).execute(  AV85Pgmname, AV8xmlreader.Name) ;
-               if ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"NomComercial") == 0 )
+               if ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"NomComercial") == 0 )
                {
                   AV12FacturaElectronica.gxTpr_Feeminomcomercial = AV8xmlreader.Value;
                   AV8xmlreader.Read();
@@ -547,7 +547,7 @@ namespace GeneXus.Programs {
                {
                   AV12FacturaElectronica.gxTv_SdtFacturaElectronica_Feeminomcomercial_SetNull();
                }
-               if ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"GiroEmis") == 0 )
+               if ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"GiroEmis") == 0 )
                {
                   AV12FacturaElectronica.gxTpr_Feemigiroemis = AV8xmlreader.Value;
                   AV8xmlreader.Read();
@@ -556,11 +556,11 @@ namespace GeneXus.Programs {
                {
                   AV12FacturaElectronica.gxTv_SdtFacturaElectronica_Feemigiroemis_SetNull();
                }
-               if ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"Telefono") == 0 )
+               if ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"Telefono") == 0 )
                {
                   // Repeated Telefono tags are collected. A number already present on this invoice
                   // is skipped, so duplicates are stored only once.
-                  while ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"Telefono") == 0 )
+                  while ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"Telefono") == 0 )
                   {
                      AV76existetel = false;
                      AV88GXV1 = 1;
@@ -571,7 +571,7 @@ namespace GeneXus.Programs {
                         {
                            AV76existetel = true;
                         }
-                        AV88GXV1 = (int)(AV88GXV1+1);
+                        AV88GXV1 = AV88GXV1+1;
                      }
                      if ( ! AV76existetel )
                      {
@@ -582,7 +582,7 @@ namespace GeneXus.Programs {
                      AV8xmlreader.Read();
                   }
                }
-               if ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"CorreoEmisor") == 0 )
+               if ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"CorreoEmisor") == 0 )
                {
                   AV12FacturaElectronica.gxTpr_Feemicorreoemisor = AV8xmlreader.Value;
                   AV8xmlreader.Read();
@@ -591,7 +591,7 @@ namespace GeneXus.Programs {
                {
                   AV12FacturaElectronica.gxTv_SdtFacturaElectronica_Feemicorreoemisor_SetNull();
                }
-               if ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"EmiSucursal") == 0 )
+               if ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"EmiSucursal") == 0 )
                {
                   AV12FacturaElectronica.gxTpr_Feemiemisucursal = AV8xmlreader.Value;
                   AV8xmlreader.Read();
@@ -600,7 +600,7 @@ namespace GeneXus.Programs {
                {
                   AV12FacturaElectronica.gxTv_SdtFacturaElectronica_Feemiemisucursal_SetNull();
                }
-               if ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"CdgDGISucur") == 0 )
+               if ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"CdgDGISucur") == 0 )
                {
                   AV12FacturaElectronica.gxTpr_Feemicdgdgisucur = (short)(NumberUtil.Val( AV8xmlreader.Value, "."));
                   AV8xmlreader.Read();
@@ -609,7 +609,7 @@ namespace GeneXus.Programs {
                {
                   AV12FacturaElectronica.gxTv_SdtFacturaElectronica_Feemicdgdgisucur_SetNull();
                }
-               if ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"DomFiscal") == 0 )
+               if ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"DomFiscal") == 0 )
                {
                   AV12FacturaElectronica.gxTpr_Feemidomfiscal = AV8xmlreader.Value;
                   AV8xmlreader.Read();
@@ -618,7 +618,7 @@ namespace GeneXus.Programs {
                {
                   AV12FacturaElectronica.gxTv_SdtFacturaElectronica_Feemidomfiscal_SetNull();
                }
-               if ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"Ciudad") == 0 )
+               if ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"Ciudad") == 0 )
                {
                   AV12FacturaElectronica.gxTpr_Feemiciudad = AV8xmlreader.Value;
                   AV8xmlreader.Read();
@@ -627,7 +627,7 @@ namespace GeneXus.Programs {
                {
                   AV12FacturaElectronica.gxTv_SdtFacturaElectronica_Feemiciudad_SetNull();
                }
-               if ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"Departamento") == 0 )
+               if ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"Departamento") == 0 )
                {
                   AV12FacturaElectronica.gxTpr_Feemidepartamento = AV8xmlreader.Value;
                   AV8xmlreader.Read();
@@ -636,7 +636,7 @@ namespace GeneXus.Programs {
                {
                   AV12FacturaElectronica.gxTv_SdtFacturaElectronica_Feemidepartamento_SetNull();
                }
-               if ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"InfoAdicionalEmisor") == 0 )
+               if ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"InfoAdicionalEmisor") == 0 )
                {
                   AV12FacturaElectronica.gxTpr_Feemiinfoadicionalemisor = AV8xmlreader.Value;
                   AV8xmlreader.Read();
@@ -645,15 +645,15 @@ namespace GeneXus.Programs {
                {
                   AV12FacturaElectronica.gxTv_SdtFacturaElectronica_Feemiinfoadicionalemisor_SetNull();
                }
-               if ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"Emisor") == 0 )
+               if ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"Emisor") == 0 )
                {
                   AV8xmlreader.Read();
                }
-               if ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"Receptor") == 0 )
+               if ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"Receptor") == 0 )
                {
                   AV8xmlreader.Read();
                }
-               if ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"TipoDocRecep") == 0 )
+               if ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"TipoDocRecep") == 0 )
                {
                   AV12FacturaElectronica.gxTpr_Ferectipodocrecep = (short)(NumberUtil.Val( AV8xmlreader.Value, "."));
                   AV8xmlreader.Read();
@@ -662,7 +662,7 @@ namespace GeneXus.Programs {
                {
                   AV12FacturaElectronica.gxTv_SdtFacturaElectronica_Ferectipodocrecep_SetNull();
                }
-               if ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"CodPaisRecep") == 0 )
+               if ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"CodPaisRecep") == 0 )
                {
                   AV12FacturaElectronica.gxTpr_Fereccodpaisrecep = AV8xmlreader.Value;
                   AV8xmlreader.Read();
@@ -671,7 +671,7 @@ namespace GeneXus.Programs {
                {
                   AV12FacturaElectronica.gxTv_SdtFacturaElectronica_Fereccodpaisrecep_SetNull();
                }
-               if ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"DocRecep") == 0 )
+               if ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"DocRecep") == 0 )
                {
                   AV12FacturaElectronica.gxTpr_Ferecdocrecep = AV8xmlreader.Value;
                   AV8xmlreader.Read();
@@ -682,13 +682,13 @@ namespace GeneXus.Programs {
                   // DocRecepExt is checked only when DocRecep is missing, and it fills the same
                   // field. The null set just before it stays in place only when neither tag is
                   // there.
-                  if ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"DocRecepExt") == 0 )
+                  if ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"DocRecepExt") == 0 )
                   {
                      AV12FacturaElectronica.gxTpr_Ferecdocrecep = AV8xmlreader.Value;
                      AV8xmlreader.Read();
                   }
                }
-               if ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"RznSocRecep") == 0 )
+               if ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"RznSocRecep") == 0 )
                {
                   AV12FacturaElectronica.gxTpr_Ferecrznsocrecep = AV8xmlreader.Value;
                   AV8xmlreader.Read();
@@ -697,7 +697,7 @@ namespace GeneXus.Programs {
                {
                   AV12FacturaElectronica.gxTv_SdtFacturaElectronica_Ferecrznsocrecep_SetNull();
                }
-               if ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"DirRecep") == 0 )
+               if ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"DirRecep") == 0 )
                {
                   AV12FacturaElectronica.gxTpr_Ferecdirrecep = AV8xmlreader.Value;
                   AV8xmlreader.Read();
@@ -706,7 +706,7 @@ namespace GeneXus.Programs {
                {
                   AV12FacturaElectronica.gxTv_SdtFacturaElectronica_Ferecdirrecep_SetNull();
                }
-               if ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"CiudadRecep") == 0 )
+               if ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"CiudadRecep") == 0 )
                {
                   AV12FacturaElectronica.gxTpr_Ferecciudadrecep = AV8xmlreader.Value;
                   AV8xmlreader.Read();
@@ -715,7 +715,7 @@ namespace GeneXus.Programs {
                {
                   AV12FacturaElectronica.gxTv_SdtFacturaElectronica_Ferecciudadrecep_SetNull();
                }
-               if ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"DeptoRecep") == 0 )
+               if ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"DeptoRecep") == 0 )
                {
                   AV12FacturaElectronica.gxTpr_Ferecdeptorecep = AV8xmlreader.Value;
                   AV8xmlreader.Read();
@@ -724,7 +724,7 @@ namespace GeneXus.Programs {
                {
                   AV12FacturaElectronica.gxTv_SdtFacturaElectronica_Ferecdeptorecep_SetNull();
                }
-               if ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"PaisRecep") == 0 )
+               if ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"PaisRecep") == 0 )
                {
                   AV12FacturaElectronica.gxTpr_Ferecpaisrecep = AV8xmlreader.Value;
                   AV8xmlreader.Read();
@@ -733,7 +733,7 @@ namespace GeneXus.Programs {
                {
                   AV12FacturaElectronica.gxTv_SdtFacturaElectronica_Ferecpaisrecep_SetNull();
                }
-               if ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"CP") == 0 )
+               if ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"CP") == 0 )
                {
                   AV12FacturaElectronica.gxTpr_Fereccp = (int)(NumberUtil.Val( AV8xmlreader.Value, "."));
                   AV8xmlreader.Read();
@@ -742,7 +742,7 @@ namespace GeneXus.Programs {
                {
                   AV12FacturaElectronica.gxTv_SdtFacturaElectronica_Fereccp_SetNull();
                }
-               if ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"InfoAdicional") == 0 )
+               if ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"InfoAdicional") == 0 )
                {
                   AV12FacturaElectronica.gxTpr_Ferecinfoadicional = AV8xmlreader.Value;
                   AV8xmlreader.Read();
@@ -751,7 +751,7 @@ namespace GeneXus.Programs {
                {
                   AV12FacturaElectronica.gxTv_SdtFacturaElectronica_Ferecinfoadicional_SetNull();
                }
-               if ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"LugarDestEnt") == 0 )
+               if ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"LugarDestEnt") == 0 )
                {
                   AV12FacturaElectronica.gxTpr_Fereclugardestent = AV8xmlreader.Value;
                   AV8xmlreader.Read();
@@ -760,7 +760,7 @@ namespace GeneXus.Programs {
                {
                   AV12FacturaElectronica.gxTv_SdtFacturaElectronica_Fereclugardestent_SetNull();
                }
-               if ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"CompraID") == 0 )
+               if ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"CompraID") == 0 )
                {
                   AV12FacturaElectronica.gxTpr_Fereccompraid = AV8xmlreader.Value;
                   AV8xmlreader.Read();
@@ -769,15 +769,15 @@ namespace GeneXus.Programs {
                {
                   AV12FacturaElectronica.gxTv_SdtFacturaElectronica_Fereccompraid_SetNull();
                }
-               if ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"Receptor") == 0 )
+               if ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"Receptor") == 0 )
                {
                   AV8xmlreader.Read();
                }
-               if ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"Totales") == 0 )
+               if ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"Totales") == 0 )
                {
                   AV8xmlreader.Read();
                }
-               if ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"TpoMoneda") == 0 )
+               if ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"TpoMoneda") == 0 )
                {
                   AV12FacturaElectronica.gxTpr_Fetottpomoneda = AV8xmlreader.Value;
                   AV8xmlreader.Read();
@@ -786,7 +786,7 @@ namespace GeneXus.Programs {
                {
                   AV12FacturaElectronica.gxTv_SdtFacturaElectronica_Fetottpomoneda_SetNull();
                }
-               if ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"TpoCambio") == 0 )
+               if ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"TpoCambio") == 0 )
                {
                   AV12FacturaElectronica.gxTpr_Fetottpocambio = NumberUtil.Val( AV8xmlreader.Value, ".");
                   AV8xmlreader.Read();
@@ -795,7 +795,7 @@ namespace GeneXus.Programs {
                {
                   AV12FacturaElectronica.gxTv_SdtFacturaElectronica_Fetottpocambio_SetNull();
                }
-               if ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"MntNoGrv") == 0 )
+               if ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"MntNoGrv") == 0 )
                {
                   AV12FacturaElectronica.gxTpr_Fetotmntnogrv = NumberUtil.Val( AV8xmlreader.Value, ".");
                   AV8xmlreader.Read();
@@ -804,7 +804,7 @@ namespace GeneXus.Programs {
                {
                   AV12FacturaElectronica.gxTv_SdtFacturaElectronica_Fetotmntnogrv_SetNull();
                }
-               if ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"MntExpoyAsim") == 0 )
+               if ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"MntExpoyAsim") == 0 )
                {
                   AV12FacturaElectronica.gxTpr_Fetotmntexpoyasim = NumberUtil.Val( AV8xmlreader.Value, ".");
                   AV8xmlreader.Read();
@@ -813,7 +813,7 @@ namespace GeneXus.Programs {
                {
                   AV12FacturaElectronica.gxTv_SdtFacturaElectronica_Fetotmntexpoyasim_SetNull();
                }
-               if ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"MntImpuestoPerc") == 0 )
+               if ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"MntImpuestoPerc") == 0 )
                {
                   AV12FacturaElectronica.gxTpr_Fetotmntimpuestoperc = NumberUtil.Val( AV8xmlreader.Value, ".");
                   AV8xmlreader.Read();
@@ -822,7 +822,7 @@ namespace GeneXus.Programs {
                {
                   AV12FacturaElectronica.gxTv_SdtFacturaElectronica_Fetotmntimpuestoperc_SetNull();
                }
-               if ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"MntIVaenSusp") == 0 )
+               if ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"MntIVaenSusp") == 0 )
                {
                   AV12FacturaElectronica.gxTpr_Fetotmntivaensusp = NumberUtil.Val( AV8xmlreader.Value, ".");
                   AV8xmlreader.Read();
@@ -831,7 +831,7 @@ namespace GeneXus.Programs {
                {
                   AV12FacturaElectronica.gxTv_SdtFacturaElectronica_Fetotmntivaensusp_SetNull();
                }
-               if ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"MntNetoIvaTasaMin") == 0 )
+               if ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"MntNetoIvaTasaMin") == 0 )
                {
                   AV12FacturaElectronica.gxTpr_Fetotmntnetoivatasamin = NumberUtil.Val( AV8xmlreader.Value, ".");
                   AV8xmlreader.Read();
@@ -840,7 +840,7 @@ namespace GeneXus.Programs {
                {
                   AV12FacturaElectronica.gxTv_SdtFacturaElectronica_Fetotmntnetoivatasamin_SetNull();
                }
-               if ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"MntNetoIVATasaBasica") == 0 )
+               if ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"MntNetoIVATasaBasica") == 0 )
                {
                   AV12FacturaElectronica.gxTpr_Fetotmntnetoivatasabasica = NumberUtil.Val( AV8xmlreader.Value, ".");
                   AV8xmlreader.Read();
@@ -849,7 +849,7 @@ namespace GeneXus.Programs {
                {
                   AV12FacturaElectronica.gxTv_SdtFacturaElectronica_Fetotmntnetoivatasabasica_SetNull();
                }
-               if ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"MntNetoIVAOtra") == 0 )
+               if ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"MntNetoIVAOtra") == 0 )
                {
                   AV12FacturaElectronica.gxTpr_Fetotmntnetoivaotra = NumberUtil.Val( AV8xmlreader.Value, ".");
                   AV8xmlreader.Read();
@@ -858,7 +858,7 @@ namespace GeneXus.Programs {
                {
                   AV12FacturaElectronica.gxTv_SdtFacturaElectronica_Fetotmntnetoivaotra_SetNull();
                }
-               if ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"IVATasaMin") == 0 )
+               if ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"IVATasaMin") == 0 )
                {
                   AV12FacturaElectronica.gxTpr_Fetotivatasamin = NumberUtil.Val( AV8xmlreader.Value, ".");
                   AV8xmlreader.Read();
@@ -867,7 +867,7 @@ namespace GeneXus.Programs {
                {
                   AV12FacturaElectronica.gxTv_SdtFacturaElectronica_Fetotivatasamin_SetNull();
                }
-               if ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"IVATasaBasica") == 0 )
+               if ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"IVATasaBasica") == 0 )
                {
                   AV12FacturaElectronica.gxTpr_Fetotivatasabasica = NumberUtil.Val( AV8xmlreader.Value, ".");
                   AV8xmlreader.Read();
@@ -876,7 +876,7 @@ namespace GeneXus.Programs {
                {
                   AV12FacturaElectronica.gxTv_SdtFacturaElectronica_Fetotivatasabasica_SetNull();
                }
-               if ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"MntIVATasaMin") == 0 )
+               if ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"MntIVATasaMin") == 0 )
                {
                   AV12FacturaElectronica.gxTpr_Fetotmntivatasamin = NumberUtil.Val( AV8xmlreader.Value, ".");
                   AV8xmlreader.Read();
@@ -885,7 +885,7 @@ namespace GeneXus.Programs {
                {
                   AV12FacturaElectronica.gxTv_SdtFacturaElectronica_Fetotmntivatasamin_SetNull();
                }
-               if ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"MntIVATasaBasica") == 0 )
+               if ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"MntIVATasaBasica") == 0 )
                {
                   AV12FacturaElectronica.gxTpr_Fetotmntivatasabasica = NumberUtil.Val( AV8xmlreader.Value, ".");
                   AV8xmlreader.Read();
@@ -894,7 +894,7 @@ namespace GeneXus.Programs {
                {
                   AV12FacturaElectronica.gxTv_SdtFacturaElectronica_Fetotmntivatasabasica_SetNull();
                }
-               if ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"MntIVAOtra") == 0 )
+               if ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"MntIVAOtra") == 0 )
                {
                   AV12FacturaElectronica.gxTpr_Fetotmntivaotra = NumberUtil.Val( AV8xmlreader.Value, ".");
                   AV8xmlreader.Read();
@@ -903,7 +903,7 @@ namespace GeneXus.Programs {
                {
                   AV12FacturaElectronica.gxTv_SdtFacturaElectronica_Fetotmntivaotra_SetNull();
                }
-               if ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"MntTotal") == 0 )
+               if ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"MntTotal") == 0 )
                {
                   AV12FacturaElectronica.gxTpr_Fetotmnttotal = NumberUtil.Val( AV8xmlreader.Value, ".");
                   AV8xmlreader.Read();
@@ -912,7 +912,7 @@ namespace GeneXus.Programs {
                {
                   AV12FacturaElectronica.gxTv_SdtFacturaElectronica_Fetotmnttotal_SetNull();
                }
-               if ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"MntTotRetenido") == 0 )
+               if ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"MntTotRetenido") == 0 )
                {
                   AV12FacturaElectronica.gxTpr_Fetotmnttotretenido = NumberUtil.Val( AV8xmlreader.Value, ".");
                   AV8xmlreader.Read();
@@ -921,7 +921,7 @@ namespace GeneXus.Programs {
                {
                   AV12FacturaElectronica.gxTv_SdtFacturaElectronica_Fetotmnttotretenido_SetNull();
                }
-               if ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"MntTotCredFisc") == 0 )
+               if ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"MntTotCredFisc") == 0 )
                {
                   AV12FacturaElectronica.gxTpr_Fetotmnttotcredfisc = NumberUtil.Val( AV8xmlreader.Value, ".");
                   AV8xmlreader.Read();
@@ -930,7 +930,7 @@ namespace GeneXus.Programs {
                {
                   AV12FacturaElectronica.gxTv_SdtFacturaElectronica_Fetotmnttotcredfisc_SetNull();
                }
-               if ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"CantLinDet") == 0 )
+               if ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"CantLinDet") == 0 )
                {
                   AV12FacturaElectronica.gxTpr_Fetotcantlindet = (short)(NumberUtil.Val( AV8xmlreader.Value, "."));
                   AV8xmlreader.Read();
@@ -944,15 +944,15 @@ namespace GeneXus.Programs {
                // the group's closing tag, so an entry whose closing tag does not follow directly
                // is dropped.
                AV15i = 0;
-               if ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"RetencPercep") == 0 )
+               if ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"RetencPercep") == 0 )
                {
-                  while ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"RetencPercep") == 0 )
+                  while ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"RetencPercep") == 0 )
                   {
                      AV14FacturaElectronicaTotRetenPerceps = new SdtFacturaElectronica_TOTRetencPerceps(context);
                      AV15i = (short)(AV15i+1);
                      AV14FacturaElectronicaTotRetenPerceps.gxTpr_Totretencpercepsid = AV15i;
                      AV8xmlreader.Read();
-                     if ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"CodRet") == 0 )
+                     if ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"CodRet") == 0 )
                      {
                         AV14FacturaElectronicaTotRetenPerceps.gxTpr_Totcodret = AV8xmlreader.Value;
                         AV8xmlreader.Read();
@@ -961,7 +961,7 @@ namespace GeneXus.Programs {
                      {
                         AV14FacturaElectronicaTotRetenPerceps.gxTv_SdtFacturaElectronica_TOTRetencPerceps_Totcodret_SetNull();
                      }
-                     if ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"ValRetPerc") == 0 )
+                     if ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"ValRetPerc") == 0 )
                      {
                         AV14FacturaElectronicaTotRetenPerceps.gxTpr_Totvalretperc = NumberUtil.Val( AV8xmlreader.Value, ".");
                         AV8xmlreader.Read();
@@ -970,14 +970,14 @@ namespace GeneXus.Programs {
                      {
                         AV14FacturaElectronicaTotRetenPerceps.gxTv_SdtFacturaElectronica_TOTRetencPerceps_Totvalretperc_SetNull();
                      }
-                     if ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"RetencPercep") == 0 )
+                     if ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"RetencPercep") == 0 )
                      {
                         AV12FacturaElectronica.gxTpr_Totretencperceps.Add(AV14FacturaElectronicaTotRetenPerceps, 0);
                         AV8xmlreader.Read();
                      }
                   }
                }
-               if ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"MontoNF") == 0 )
+               if ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"MontoNF") == 0 )
                {
                   AV12FacturaElectronica.gxTpr_Fetotmontonf = NumberUtil.Val( AV8xmlreader.Value, ".");
                   AV8xmlreader.Read();
@@ -986,7 +986,7 @@ namespace GeneXus.Programs {
                {
                   AV12FacturaElectronica.gxTv_SdtFacturaElectronica_Fetotmontonf_SetNull();
                }
-               if ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"MntPagar") == 0 )
+               if ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"MntPagar") == 0 )
                {
                   AV12FacturaElectronica.gxTpr_Fetotmntpagar = NumberUtil.Val( AV8xmlreader.Value, ".");
                   AV8xmlreader.Read();
@@ -995,25 +995,25 @@ namespace GeneXus.Programs {
                {
                   AV12FacturaElectronica.gxTv_SdtFacturaElectronica_Fetotmntpagar_SetNull();
                }
-               if ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"Totales") == 0 )
+               if ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"Totales") == 0 )
                {
                   AV8xmlreader.Read();
                }
-               if ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"Encabezado") == 0 )
+               if ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"Encabezado") == 0 )
                {
                   AV8xmlreader.Read();
                }
-               if ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"Detalle") == 0 )
+               if ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"Detalle") == 0 )
                {
                   AV8xmlreader.Read();
                   // Each Item becomes one detail line. The line is added after MontoItem whether
                   // or not the closing Item tag follows, and an Item with no NroLinDet only raises
                   // the local error flag without stopping the parse.
-                  while ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"Item") == 0 )
+                  while ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"Item") == 0 )
                   {
                      AV16FacturaElectronicaDetalle = new SdtFacturaElectronica_Detalle(context);
                      AV8xmlreader.Read();
-                     if ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"NroLinDet") == 0 )
+                     if ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"NroLinDet") == 0 )
                      {
                         AV16FacturaElectronicaDetalle.gxTpr_Detnrolindet = (short)(NumberUtil.Val( AV8xmlreader.Value, "."));
                         AV8xmlreader.Read();
@@ -1026,16 +1026,16 @@ namespace GeneXus.Programs {
                         AV33errorValores = true;
                         AV34errorMensaje = "DetNroLinDet no puede ser nulo";
                      }
-                     if ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"CodItem") == 0 )
+                     if ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"CodItem") == 0 )
                      {
                         AV15i = 0;
-                        while ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"CodItem") == 0 )
+                        while ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"CodItem") == 0 )
                         {
                            AV17FacturaElectronicaDetalleCodItems = new SdtFacturaElectronica_Detalle_DETCodItems(context);
                            AV15i = (short)(AV15i+1);
                            AV17FacturaElectronicaDetalleCodItems.gxTpr_Detcoditemid = AV15i;
                            AV8xmlreader.Read();
-                           if ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"TpoCod") == 0 )
+                           if ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"TpoCod") == 0 )
                            {
                               AV17FacturaElectronicaDetalleCodItems.gxTpr_Dettpocod = AV8xmlreader.Value;
                               AV8xmlreader.Read();
@@ -1044,7 +1044,7 @@ namespace GeneXus.Programs {
                            {
                               AV17FacturaElectronicaDetalleCodItems.gxTv_SdtFacturaElectronica_Detalle_DETCodItems_Dettpocod_SetNull();
                            }
-                           if ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"Cod") == 0 )
+                           if ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"Cod") == 0 )
                            {
                               AV17FacturaElectronicaDetalleCodItems.gxTpr_Detcod = AV8xmlreader.Value;
                               AV8xmlreader.Read();
@@ -1053,7 +1053,7 @@ namespace GeneXus.Programs {
                            {
                               AV17FacturaElectronicaDetalleCodItems.gxTv_SdtFacturaElectronica_Detalle_DETCodItems_Detcod_SetNull();
                            }
-                           if ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"CodItem") == 0 )
+                           if ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"CodItem") == 0 )
                            {
                               AV16FacturaElectronicaDetalle.gxTpr_Detcoditems.Add(AV17FacturaElectronicaDetalleCodItems, 0);
                               AV8xmlreader.Read();
@@ -1061,12 +1061,12 @@ namespace GeneXus.Programs {
                         }
                         // This extra check steps past a closing CodItem tag that is still under
                         // the reader once the loop has ended.
-                        if ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"CodItem") == 0 )
+                        if ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"CodItem") == 0 )
                         {
                            AV8xmlreader.Read();
                         }
                      }
-                     if ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"IndFact") == 0 )
+                     if ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"IndFact") == 0 )
                      {
                         AV16FacturaElectronicaDetalle.gxTpr_Detindfact = (short)(NumberUtil.Val( AV8xmlreader.Value, "."));
                         AV8xmlreader.Read();
@@ -1075,7 +1075,7 @@ namespace GeneXus.Programs {
                      {
                         AV16FacturaElectronicaDetalle.gxTv_SdtFacturaElectronica_Detalle_Detindfact_SetNull();
                      }
-                     if ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"IndAgenteResp") == 0 )
+                     if ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"IndAgenteResp") == 0 )
                      {
                         AV16FacturaElectronicaDetalle.gxTpr_Detindagenteresp = AV8xmlreader.Value;
                         AV8xmlreader.Read();
@@ -1084,7 +1084,7 @@ namespace GeneXus.Programs {
                      {
                         AV16FacturaElectronicaDetalle.gxTv_SdtFacturaElectronica_Detalle_Detindagenteresp_SetNull();
                      }
-                     if ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"NomItem") == 0 )
+                     if ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"NomItem") == 0 )
                      {
                         AV16FacturaElectronicaDetalle.gxTpr_Detnomitem = AV8xmlreader.Value;
                         AV8xmlreader.Read();
@@ -1093,7 +1093,7 @@ namespace GeneXus.Programs {
                      {
                         AV16FacturaElectronicaDetalle.gxTv_SdtFacturaElectronica_Detalle_Detnomitem_SetNull();
                      }
-                     if ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"DscItem") == 0 )
+                     if ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"DscItem") == 0 )
                      {
                         AV16FacturaElectronicaDetalle.gxTpr_Detdscitem = AV8xmlreader.Value;
                         AV8xmlreader.Read();
@@ -1102,7 +1102,7 @@ namespace GeneXus.Programs {
                      {
                         AV16FacturaElectronicaDetalle.gxTv_SdtFacturaElectronica_Detalle_Detdscitem_SetNull();
                      }
-                     if ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"Cantidad") == 0 )
+                     if ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"Cantidad") == 0 )
                      {
                         AV16FacturaElectronicaDetalle.gxTpr_Detcantidad = NumberUtil.Val( AV8xmlreader.Value, ".");
                         AV8xmlreader.Read();
@@ -1111,7 +1111,7 @@ namespace GeneXus.Programs {
                      {
                         AV16FacturaElectronicaDetalle.gxTv_SdtFacturaElectronica_Detalle_Detcantidad_SetNull();
                      }
-                     if ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"UniMed") == 0 )
+                     if ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"UniMed") == 0 )
                      {
                         AV16FacturaElectronicaDetalle.gxTpr_Detunimed = AV8xmlreader.Value;
                         AV8xmlreader.Read();
@@ -1120,7 +1120,7 @@ namespace GeneXus.Programs {
                      {
                         AV16FacturaElectronicaDetalle.gxTv_SdtFacturaElectronica_Detalle_Detunimed_SetNull();
                      }
-                     if ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"PrecioUnitario") == 0 )
+                     if ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"PrecioUnitario") == 0 )
                      {
                         AV16FacturaElectronicaDetalle.gxTpr_Detpreciounitario = NumberUtil.Val( AV8xmlreader.Value, ".");
                         AV8xmlreader.Read();
@@ -1129,7 +1129,7 @@ namespace GeneXus.Programs {
                      {
                         AV16FacturaElectronicaDetalle.gxTv_SdtFacturaElectronica_Detalle_Detpreciounitario_SetNull();
                      }
-                     if ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"DescuentoPct") == 0 )
+                     if ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"DescuentoPct") == 0 )
                      {
                         AV16FacturaElectronicaDetalle.gxTpr_Detdescuentopct = NumberUtil.Val( AV8xmlreader.Value, ".");
                         AV8xmlreader.Read();
@@ -1138,7 +1138,7 @@ namespace GeneXus.Programs {
                      {
                         AV16FacturaElectronicaDetalle.gxTv_SdtFacturaElectronica_Detalle_Detdescuentopct_SetNull();
                      }
-                     if ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"DescuentoMonto") == 0 )
+                     if ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"DescuentoMonto") == 0 )
                      {
                         AV16FacturaElectronicaDetalle.gxTpr_Detdescuentomonto = NumberUtil.Val( AV8xmlreader.Value, ".");
                         AV8xmlreader.Read();
@@ -1147,16 +1147,16 @@ namespace GeneXus.Programs {
                      {
                         AV16FacturaElectronicaDetalle.gxTv_SdtFacturaElectronica_Detalle_Detdescuentomonto_SetNull();
                      }
-                     if ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"SubDescuento") == 0 )
+                     if ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"SubDescuento") == 0 )
                      {
                         AV15i = 0;
-                        while ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"SubDescuento") == 0 )
+                        while ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"SubDescuento") == 0 )
                         {
                            AV18FacturaElectronicaDetalleSubDescuentos = new SdtFacturaElectronica_Detalle_DETSubDescuentos(context);
                            AV15i = (short)(AV15i+1);
                            AV18FacturaElectronicaDetalleSubDescuentos.gxTpr_Detdescid = AV15i;
                            AV8xmlreader.Read();
-                           if ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"DescTipo") == 0 )
+                           if ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"DescTipo") == 0 )
                            {
                               AV18FacturaElectronicaDetalleSubDescuentos.gxTpr_Detdesctipo = (short)(NumberUtil.Val( AV8xmlreader.Value, "."));
                               AV8xmlreader.Read();
@@ -1165,7 +1165,7 @@ namespace GeneXus.Programs {
                            {
                               AV18FacturaElectronicaDetalleSubDescuentos.gxTv_SdtFacturaElectronica_Detalle_DETSubDescuentos_Detdesctipo_SetNull();
                            }
-                           if ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"DescVal") == 0 )
+                           if ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"DescVal") == 0 )
                            {
                               AV18FacturaElectronicaDetalleSubDescuentos.gxTpr_Detdescval = NumberUtil.Val( AV8xmlreader.Value, ".");
                               AV8xmlreader.Read();
@@ -1174,18 +1174,18 @@ namespace GeneXus.Programs {
                            {
                               AV18FacturaElectronicaDetalleSubDescuentos.gxTv_SdtFacturaElectronica_Detalle_DETSubDescuentos_Detdescval_SetNull();
                            }
-                           if ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"SubDescuento") == 0 )
+                           if ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"SubDescuento") == 0 )
                            {
                               AV16FacturaElectronicaDetalle.gxTpr_Detsubdescuentos.Add(AV18FacturaElectronicaDetalleSubDescuentos, 0);
                               AV8xmlreader.Read();
                            }
                         }
-                        if ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"SubDescuento") == 0 )
+                        if ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"SubDescuento") == 0 )
                         {
                            AV8xmlreader.Read();
                         }
                      }
-                     if ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"RecargoPct") == 0 )
+                     if ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"RecargoPct") == 0 )
                      {
                         AV16FacturaElectronicaDetalle.gxTpr_Detrecargopct = NumberUtil.Val( AV8xmlreader.Value, ".");
                         AV8xmlreader.Read();
@@ -1194,7 +1194,7 @@ namespace GeneXus.Programs {
                      {
                         AV16FacturaElectronicaDetalle.gxTv_SdtFacturaElectronica_Detalle_Detrecargopct_SetNull();
                      }
-                     if ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"RecargoMnt") == 0 )
+                     if ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"RecargoMnt") == 0 )
                      {
                         AV16FacturaElectronicaDetalle.gxTpr_Detrecargomnt = NumberUtil.Val( AV8xmlreader.Value, ".");
                         AV8xmlreader.Read();
@@ -1203,16 +1203,16 @@ namespace GeneXus.Programs {
                      {
                         AV16FacturaElectronicaDetalle.gxTv_SdtFacturaElectronica_Detalle_Detrecargomnt_SetNull();
                      }
-                     if ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"SubRecargo") == 0 )
+                     if ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"SubRecargo") == 0 )
                      {
                         AV15i = 0;
-                        while ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"SubRecargo") == 0 )
+                        while ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"SubRecargo") == 0 )
                         {
                            AV19FacturaElectronicaDetalleSubRecargos = new SdtFacturaElectronica_Detalle_DETSubRecargos(context);
                            AV15i = (short)(AV15i+1);
                            AV19FacturaElectronicaDetalleSubRecargos.gxTpr_Detrecargoid = AV15i;
                            AV8xmlreader.Read();
-                           if ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"RecargoTipo") == 0 )
+                           if ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"RecargoTipo") == 0 )
                            {
                               AV19FacturaElectronicaDetalleSubRecargos.gxTpr_Detrecargotipo = (short)(NumberUtil.Val( AV8xmlreader.Value, "."));
                               AV8xmlreader.Read();
@@ -1221,7 +1221,7 @@ namespace GeneXus.Programs {
                            {
                               AV19FacturaElectronicaDetalleSubRecargos.gxTv_SdtFacturaElectronica_Detalle_DETSubRecargos_Detrecargotipo_SetNull();
                            }
-                           if ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"RecargoVal") == 0 )
+                           if ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"RecargoVal") == 0 )
                            {
                               AV19FacturaElectronicaDetalleSubRecargos.gxTpr_Detrecargoval = NumberUtil.Val( AV8xmlreader.Value, ".");
                               AV8xmlreader.Read();
@@ -1230,27 +1230,27 @@ namespace GeneXus.Programs {
                            {
                               AV19FacturaElectronicaDetalleSubRecargos.gxTv_SdtFacturaElectronica_Detalle_DETSubRecargos_Detrecargoval_SetNull();
                            }
-                           if ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"SubRecargo") == 0 )
+                           if ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"SubRecargo") == 0 )
                            {
                               AV16FacturaElectronicaDetalle.gxTpr_Detsubrecargos.Add(AV19FacturaElectronicaDetalleSubRecargos, 0);
                               AV8xmlreader.Read();
                            }
                         }
-                        if ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"SubRecargo") == 0 )
+                        if ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"SubRecargo") == 0 )
                         {
                            AV8xmlreader.Read();
                         }
                      }
-                     if ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"RetencPercep") == 0 )
+                     if ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"RetencPercep") == 0 )
                      {
                         AV15i = 0;
-                        while ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"RetencPercep") == 0 )
+                        while ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"RetencPercep") == 0 )
                         {
                            AV20FacturaElectronicaDetalleRetenPerceps = new SdtFacturaElectronica_Detalle_DETRetencPerceps(context);
                            AV15i = (short)(AV15i+1);
                            AV20FacturaElectronicaDetalleRetenPerceps.gxTpr_Detretpercid = AV15i;
                            AV8xmlreader.Read();
-                           if ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"CodRet") == 0 )
+                           if ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"CodRet") == 0 )
                            {
                               AV20FacturaElectronicaDetalleRetenPerceps.gxTpr_Detcodret = AV8xmlreader.Value;
                               AV8xmlreader.Read();
@@ -1259,7 +1259,7 @@ namespace GeneXus.Programs {
                            {
                               AV20FacturaElectronicaDetalleRetenPerceps.gxTv_SdtFacturaElectronica_Detalle_DETRetencPerceps_Detcodret_SetNull();
                            }
-                           if ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"Tasa") == 0 )
+                           if ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"Tasa") == 0 )
                            {
                               AV20FacturaElectronicaDetalleRetenPerceps.gxTpr_Dettasa = NumberUtil.Val( AV8xmlreader.Value, ".");
                               AV8xmlreader.Read();
@@ -1268,7 +1268,7 @@ namespace GeneXus.Programs {
                            {
                               AV20FacturaElectronicaDetalleRetenPerceps.gxTv_SdtFacturaElectronica_Detalle_DETRetencPerceps_Dettasa_SetNull();
                            }
-                           if ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"MntSujetoaRet") == 0 )
+                           if ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"MntSujetoaRet") == 0 )
                            {
                               AV20FacturaElectronicaDetalleRetenPerceps.gxTpr_Detmntsujetoaret = NumberUtil.Val( AV8xmlreader.Value, ".");
                               AV8xmlreader.Read();
@@ -1277,7 +1277,7 @@ namespace GeneXus.Programs {
                            {
                               AV20FacturaElectronicaDetalleRetenPerceps.gxTv_SdtFacturaElectronica_Detalle_DETRetencPerceps_Detmntsujetoaret_SetNull();
                            }
-                           if ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"ValRetPerc") == 0 )
+                           if ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"ValRetPerc") == 0 )
                            {
                               AV20FacturaElectronicaDetalleRetenPerceps.gxTpr_Detvalretperc = NumberUtil.Val( AV8xmlreader.Value, ".");
                               AV8xmlreader.Read();
@@ -1286,18 +1286,18 @@ namespace GeneXus.Programs {
                            {
                               AV20FacturaElectronicaDetalleRetenPerceps.gxTv_SdtFacturaElectronica_Detalle_DETRetencPerceps_Detvalretperc_SetNull();
                            }
-                           if ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"RetencPercep") == 0 )
+                           if ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"RetencPercep") == 0 )
                            {
                               AV16FacturaElectronicaDetalle.gxTpr_Detretencperceps.Add(AV20FacturaElectronicaDetalleRetenPerceps, 0);
                               AV8xmlreader.Read();
                            }
                         }
-                        if ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"RetencPercep") == 0 )
+                        if ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"RetencPercep") == 0 )
                         {
                            AV8xmlreader.Read();
                         }
                      }
-                     if ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"MontoItem") == 0 )
+                     if ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"MontoItem") == 0 )
                      {
                         AV16FacturaElectronicaDetalle.gxTpr_Detmontoitem = NumberUtil.Val( AV8xmlreader.Value, ".");
                         AV8xmlreader.Read();
@@ -1307,24 +1307,24 @@ namespace GeneXus.Programs {
                         AV16FacturaElectronicaDetalle.gxTv_SdtFacturaElectronica_Detalle_Detmontoitem_SetNull();
                      }
                      AV12FacturaElectronica.gxTpr_Detalle.Add(AV16FacturaElectronicaDetalle, 0);
-                     if ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"Item") == 0 )
+                     if ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"Item") == 0 )
                      {
                         AV8xmlreader.Read();
                      }
                   }
-                  if ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"Detalle") == 0 )
+                  if ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"Detalle") == 0 )
                   {
                      AV8xmlreader.Read();
                   }
                }
-               if ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"SubTotInfo") == 0 )
+               if ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"SubTotInfo") == 0 )
                {
                   AV8xmlreader.Read();
-                  while ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"STI_Item") == 0 )
+                  while ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"STI_Item") == 0 )
                   {
                      AV8xmlreader.Read();
                      AV21FacturaElectronicaSubTotalInfo = new SdtFacturaElectronica_SubTotalInfo(context);
-                     if ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"NroSTI") == 0 )
+                     if ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"NroSTI") == 0 )
                      {
                         AV21FacturaElectronicaSubTotalInfo.gxTpr_Subnrosti = (short)(NumberUtil.Val( AV8xmlreader.Value, "."));
                         AV8xmlreader.Read();
@@ -1334,7 +1334,7 @@ namespace GeneXus.Programs {
                         AV33errorValores = true;
                         AV34errorMensaje = "SUBNroSTI no puede ser nulo";
                      }
-                     if ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"GlosaSTI") == 0 )
+                     if ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"GlosaSTI") == 0 )
                      {
                         AV21FacturaElectronicaSubTotalInfo.gxTpr_Subglosasti = AV8xmlreader.Value;
                         AV8xmlreader.Read();
@@ -1343,7 +1343,7 @@ namespace GeneXus.Programs {
                      {
                         AV21FacturaElectronicaSubTotalInfo.gxTv_SdtFacturaElectronica_SubTotalInfo_Subglosasti_SetNull();
                      }
-                     if ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"OrdenSTI") == 0 )
+                     if ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"OrdenSTI") == 0 )
                      {
                         AV21FacturaElectronicaSubTotalInfo.gxTpr_Subordensti = (short)(NumberUtil.Val( AV8xmlreader.Value, "."));
                         AV8xmlreader.Read();
@@ -1352,7 +1352,7 @@ namespace GeneXus.Programs {
                      {
                         AV21FacturaElectronicaSubTotalInfo.gxTv_SdtFacturaElectronica_SubTotalInfo_Subordensti_SetNull();
                      }
-                     if ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"ValSubtotSTI") == 0 )
+                     if ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"ValSubtotSTI") == 0 )
                      {
                         AV21FacturaElectronicaSubTotalInfo.gxTpr_Subvalsubtotsti = NumberUtil.Val( AV8xmlreader.Value, ".");
                         AV8xmlreader.Read();
@@ -1361,28 +1361,28 @@ namespace GeneXus.Programs {
                      {
                         AV21FacturaElectronicaSubTotalInfo.gxTv_SdtFacturaElectronica_SubTotalInfo_Subvalsubtotsti_SetNull();
                      }
-                     if ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"STI_Item") == 0 )
+                     if ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"STI_Item") == 0 )
                      {
                         AV12FacturaElectronica.gxTpr_Subtotalinfo.Add(AV21FacturaElectronicaSubTotalInfo, 0);
                         AV8xmlreader.Read();
                      }
                   }
-                  if ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"SubTotInfo") == 0 )
+                  if ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"SubTotInfo") == 0 )
                   {
                      AV8xmlreader.Read();
                   }
                }
-               if ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"DscRcgGlobal") == 0 )
+               if ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"DscRcgGlobal") == 0 )
                {
                   // The three group blocks that follow (global discounts and surcharges, payment
                   // methods and references) share the same layout: step inside, read one entry per
                   // child item, and add the entry on its closing tag.
                   AV8xmlreader.Read();
-                  while ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"DRG_Item") == 0 )
+                  while ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"DRG_Item") == 0 )
                   {
                      AV8xmlreader.Read();
                      AV22FacturaElectronicaDscRcgGlobal = new SdtFacturaElectronica_DscRcgGlobal(context);
-                     if ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"NroLinDR") == 0 )
+                     if ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"NroLinDR") == 0 )
                      {
                         AV22FacturaElectronicaDscRcgGlobal.gxTpr_Drgnrolindr = (short)(NumberUtil.Val( AV8xmlreader.Value, "."));
                         AV8xmlreader.Read();
@@ -1392,7 +1392,7 @@ namespace GeneXus.Programs {
                         AV33errorValores = true;
                         AV34errorMensaje = "DRGNroLinDR no puede ser nulo";
                      }
-                     if ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"TpoMovDR") == 0 )
+                     if ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"TpoMovDR") == 0 )
                      {
                         AV22FacturaElectronicaDscRcgGlobal.gxTpr_Drgtpomovdr = AV8xmlreader.Value;
                         AV8xmlreader.Read();
@@ -1401,7 +1401,7 @@ namespace GeneXus.Programs {
                      {
                         AV22FacturaElectronicaDscRcgGlobal.gxTv_SdtFacturaElectronica_DscRcgGlobal_Drgtpomovdr_SetNull();
                      }
-                     if ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"TpoDR") == 0 )
+                     if ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"TpoDR") == 0 )
                      {
                         AV22FacturaElectronicaDscRcgGlobal.gxTpr_Drgtpodr = (short)(NumberUtil.Val( AV8xmlreader.Value, "."));
                         AV8xmlreader.Read();
@@ -1410,7 +1410,7 @@ namespace GeneXus.Programs {
                      {
                         AV22FacturaElectronicaDscRcgGlobal.gxTv_SdtFacturaElectronica_DscRcgGlobal_Drgtpodr_SetNull();
                      }
-                     if ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"CodDR") == 0 )
+                     if ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"CodDR") == 0 )
                      {
                         AV22FacturaElectronicaDscRcgGlobal.gxTpr_Drgcoddr = (short)(NumberUtil.Val( AV8xmlreader.Value, "."));
                         AV8xmlreader.Read();
@@ -1419,7 +1419,7 @@ namespace GeneXus.Programs {
                      {
                         AV22FacturaElectronicaDscRcgGlobal.gxTv_SdtFacturaElectronica_DscRcgGlobal_Drgcoddr_SetNull();
                      }
-                     if ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"GlosaDR") == 0 )
+                     if ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"GlosaDR") == 0 )
                      {
                         AV22FacturaElectronicaDscRcgGlobal.gxTpr_Drgglosadr = AV8xmlreader.Value;
                         AV8xmlreader.Read();
@@ -1428,7 +1428,7 @@ namespace GeneXus.Programs {
                      {
                         AV22FacturaElectronicaDscRcgGlobal.gxTv_SdtFacturaElectronica_DscRcgGlobal_Drgglosadr_SetNull();
                      }
-                     if ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"ValorDR") == 0 )
+                     if ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"ValorDR") == 0 )
                      {
                         AV22FacturaElectronicaDscRcgGlobal.gxTpr_Drgvalordr = NumberUtil.Val( AV8xmlreader.Value, ".");
                         AV8xmlreader.Read();
@@ -1437,7 +1437,7 @@ namespace GeneXus.Programs {
                      {
                         AV22FacturaElectronicaDscRcgGlobal.gxTv_SdtFacturaElectronica_DscRcgGlobal_Drgvalordr_SetNull();
                      }
-                     if ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"IndFactDR") == 0 )
+                     if ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"IndFactDR") == 0 )
                      {
                         AV22FacturaElectronicaDscRcgGlobal.gxTpr_Drgindfactdr = (short)(NumberUtil.Val( AV8xmlreader.Value, "."));
                         AV8xmlreader.Read();
@@ -1446,25 +1446,25 @@ namespace GeneXus.Programs {
                      {
                         AV22FacturaElectronicaDscRcgGlobal.gxTv_SdtFacturaElectronica_DscRcgGlobal_Drgindfactdr_SetNull();
                      }
-                     if ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"DRG_Item") == 0 )
+                     if ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"DRG_Item") == 0 )
                      {
                         AV12FacturaElectronica.gxTpr_Dscrcgglobal.Add(AV22FacturaElectronicaDscRcgGlobal, 0);
                         AV8xmlreader.Read();
                      }
                   }
-                  if ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"DscRcgGlobal") == 0 )
+                  if ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"DscRcgGlobal") == 0 )
                   {
                      AV8xmlreader.Read();
                   }
                }
-               if ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"MediosPago") == 0 )
+               if ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"MediosPago") == 0 )
                {
                   AV8xmlreader.Read();
-                  while ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"MedioPago") == 0 )
+                  while ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"MedioPago") == 0 )
                   {
                      AV8xmlreader.Read();
                      AV23FacturaElectronicaMediosPago = new SdtFacturaElectronica_MediosPago(context);
-                     if ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"NroLinMP") == 0 )
+                     if ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"NroLinMP") == 0 )
                      {
                         AV23FacturaElectronicaMediosPago.gxTpr_Mpnrolinmp = (short)(NumberUtil.Val( AV8xmlreader.Value, "."));
                         AV8xmlreader.Read();
@@ -1474,7 +1474,7 @@ namespace GeneXus.Programs {
                         AV33errorValores = true;
                         AV34errorMensaje = "MPNroLinMP no puede ser nulo";
                      }
-                     if ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"CodMP") == 0 )
+                     if ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"CodMP") == 0 )
                      {
                         AV23FacturaElectronicaMediosPago.gxTpr_Mpcodmp = (short)(NumberUtil.Val( AV8xmlreader.Value, "."));
                         AV8xmlreader.Read();
@@ -1483,7 +1483,7 @@ namespace GeneXus.Programs {
                      {
                         AV23FacturaElectronicaMediosPago.gxTv_SdtFacturaElectronica_MediosPago_Mpcodmp_SetNull();
                      }
-                     if ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"GlosaMP") == 0 )
+                     if ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"GlosaMP") == 0 )
                      {
                         AV23FacturaElectronicaMediosPago.gxTpr_Mpglosamp = AV8xmlreader.Value;
                         AV8xmlreader.Read();
@@ -1492,7 +1492,7 @@ namespace GeneXus.Programs {
                      {
                         AV23FacturaElectronicaMediosPago.gxTv_SdtFacturaElectronica_MediosPago_Mpglosamp_SetNull();
                      }
-                     if ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"OrdenMP") == 0 )
+                     if ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"OrdenMP") == 0 )
                      {
                         AV23FacturaElectronicaMediosPago.gxTpr_Mpordenmp = (short)(NumberUtil.Val( AV8xmlreader.Value, "."));
                         AV8xmlreader.Read();
@@ -1501,7 +1501,7 @@ namespace GeneXus.Programs {
                      {
                         AV23FacturaElectronicaMediosPago.gxTv_SdtFacturaElectronica_MediosPago_Mpordenmp_SetNull();
                      }
-                     if ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"ValorPago") == 0 )
+                     if ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"ValorPago") == 0 )
                      {
                         AV23FacturaElectronicaMediosPago.gxTpr_Mpvalorpago = NumberUtil.Val( AV8xmlreader.Value, ".");
                         AV8xmlreader.Read();
@@ -1510,30 +1510,30 @@ namespace GeneXus.Programs {
                      {
                         AV23FacturaElectronicaMediosPago.gxTv_SdtFacturaElectronica_MediosPago_Mpvalorpago_SetNull();
                      }
-                     if ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"MedioPago") == 0 )
+                     if ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"MedioPago") == 0 )
                      {
                         AV12FacturaElectronica.gxTpr_Mediospago.Add(AV23FacturaElectronicaMediosPago, 0);
                         AV8xmlreader.Read();
                      }
                   }
-                  if ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"MediosPago") == 0 )
+                  if ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"MediosPago") == 0 )
                   {
                      AV8xmlreader.Read();
                   }
                   new GeneXus.Programs.prcdebug(context ).execute(  AV8xmlreader.Name) ;
                }
                new GeneXus.Programs.prcdebug(context ).execute(  "ANTES DE REFERENCIA") ;
-               if ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"Referencia") == 0 )
+               if ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"Referencia") == 0 )
                {
                   AV8xmlreader.Read();
                   new GeneXus.Programs.prcdebug(context ).execute(  "PRIMER REFERENCIA") ;
                   new GeneXus.Programs.prcdebug(context ).execute(  AV8xmlreader.Name) ;
-                  while ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"Referencia") == 0 )
+                  while ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"Referencia") == 0 )
                   {
                      new GeneXus.Programs.prcdebug(context ).execute(  "segunda REFERENCIA") ;
                      AV8xmlreader.Read();
                      AV24FacturaElectronicaReferencias = new SdtFacturaElectronica_Referencia(context);
-                     if ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"NroLinRef") == 0 )
+                     if ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"NroLinRef") == 0 )
                      {
                         new GeneXus.Programs.prcdebug(context ).execute(  "nRO LINE REF") ;
                         AV24FacturaElectronicaReferencias.gxTpr_Refnrolinref = (short)(NumberUtil.Val( AV8xmlreader.Value, "."));
@@ -1546,7 +1546,7 @@ namespace GeneXus.Programs {
                         AV33errorValores = true;
                         AV34errorMensaje = "REFNroLinRef no puede ser nulo";
                      }
-                     if ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"IndGlobal") == 0 )
+                     if ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"IndGlobal") == 0 )
                      {
                         new GeneXus.Programs.prcdebug(context ).execute(  "IND GLOBAL") ;
                         AV24FacturaElectronicaReferencias.gxTpr_Refindglobal = (short)(NumberUtil.Val( AV8xmlreader.Value, "."));
@@ -1557,7 +1557,7 @@ namespace GeneXus.Programs {
                         new GeneXus.Programs.prcdebug(context ).execute(  AV8xmlreader.Name) ;
                         AV24FacturaElectronicaReferencias.gxTv_SdtFacturaElectronica_Referencia_Refindglobal_SetNull();
                      }
-                     if ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"TpoDocRef") == 0 )
+                     if ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"TpoDocRef") == 0 )
                      {
                         AV24FacturaElectronicaReferencias.gxTpr_Reftpodocref = (short)(NumberUtil.Val( AV8xmlreader.Value, "."));
                         AV8xmlreader.Read();
@@ -1566,7 +1566,7 @@ namespace GeneXus.Programs {
                      {
                         AV24FacturaElectronicaReferencias.gxTv_SdtFacturaElectronica_Referencia_Reftpodocref_SetNull();
                      }
-                     if ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"Serie") == 0 )
+                     if ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"Serie") == 0 )
                      {
                         AV24FacturaElectronicaReferencias.gxTpr_Refserie = AV8xmlreader.Value;
                         AV8xmlreader.Read();
@@ -1575,7 +1575,7 @@ namespace GeneXus.Programs {
                      {
                         AV24FacturaElectronicaReferencias.gxTv_SdtFacturaElectronica_Referencia_Refserie_SetNull();
                      }
-                     if ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"NroCFERef") == 0 )
+                     if ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"NroCFERef") == 0 )
                      {
                         AV24FacturaElectronicaReferencias.gxTpr_Refnrocferef = (int)(NumberUtil.Val( AV8xmlreader.Value, "."));
                         AV8xmlreader.Read();
@@ -1584,7 +1584,7 @@ namespace GeneXus.Programs {
                      {
                         AV24FacturaElectronicaReferencias.gxTv_SdtFacturaElectronica_Referencia_Refnrocferef_SetNull();
                      }
-                     if ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"RazonRef") == 0 )
+                     if ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"RazonRef") == 0 )
                      {
                         AV24FacturaElectronicaReferencias.gxTpr_Refrazonref = AV8xmlreader.Value;
                         AV8xmlreader.Read();
@@ -1593,7 +1593,7 @@ namespace GeneXus.Programs {
                      {
                         AV24FacturaElectronicaReferencias.gxTv_SdtFacturaElectronica_Referencia_Refrazonref_SetNull();
                      }
-                     if ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"FechaCFEref") == 0 )
+                     if ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"FechaCFEref") == 0 )
                      {
                         GXt_date2 = DateTime.MinValue;
                         new GeneXus.Programs.prcstringdgiafechav2(context ).execute(  AV8xmlreader.Value, out  GXt_date2) ;
@@ -1604,22 +1604,22 @@ namespace GeneXus.Programs {
                      {
                         AV24FacturaElectronicaReferencias.gxTv_SdtFacturaElectronica_Referencia_Reffechacferef_SetNull();
                      }
-                     if ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"Referencia") == 0 )
+                     if ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"Referencia") == 0 )
                      {
                         AV12FacturaElectronica.gxTpr_Referencia.Add(AV24FacturaElectronicaReferencias, 0);
                         AV8xmlreader.Read();
                      }
                   }
-                  if ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"Referencia") == 0 )
+                  if ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"Referencia") == 0 )
                   {
                      AV8xmlreader.Read();
                   }
                }
-               if ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"CAEData") == 0 )
+               if ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"CAEData") == 0 )
                {
                   AV8xmlreader.Read();
                }
-               if ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"CAE_ID") == 0 )
+               if ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"CAE_ID") == 0 )
                {
                   AV12FacturaElectronica.gxTpr_Fecaena = (long)(NumberUtil.Val( AV8xmlreader.Value, "."));
                   AV8xmlreader.Read();
@@ -1628,7 +1628,7 @@ namespace GeneXus.Programs {
                {
                   AV12FacturaElectronica.gxTv_SdtFacturaElectronica_Fecaena_SetNull();
                }
-               if ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"DNro") == 0 )
+               if ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"DNro") == 0 )
                {
                   AV12FacturaElectronica.gxTpr_Fecaednro = (int)(NumberUtil.Val( AV8xmlreader.Value, "."));
                   AV8xmlreader.Read();
@@ -1637,7 +1637,7 @@ namespace GeneXus.Programs {
                {
                   AV12FacturaElectronica.gxTv_SdtFacturaElectronica_Fecaednro_SetNull();
                }
-               if ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"HNro") == 0 )
+               if ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"HNro") == 0 )
                {
                   AV12FacturaElectronica.gxTpr_Fecaehnro = (int)(NumberUtil.Val( AV8xmlreader.Value, "."));
                   AV8xmlreader.Read();
@@ -1646,7 +1646,7 @@ namespace GeneXus.Programs {
                {
                   AV12FacturaElectronica.gxTv_SdtFacturaElectronica_Fecaehnro_SetNull();
                }
-               if ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"FecVenc") == 0 )
+               if ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"FecVenc") == 0 )
                {
                   GXt_date2 = DateTime.MinValue;
                   new GeneXus.Programs.prcstringdgiafechav2(context ).execute(  AV8xmlreader.Value, out  GXt_date2) ;
@@ -1657,7 +1657,7 @@ namespace GeneXus.Programs {
                {
                   AV12FacturaElectronica.gxTv_SdtFacturaElectronica_Fecaefvd_SetNull();
                }
-               if ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"CAEData") == 0 )
+               if ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"CAEData") == 0 )
                {
                   AV8xmlreader.Read();
                }
@@ -1670,24 +1670,24 @@ namespace GeneXus.Programs {
                AV12FacturaElectronica.gxTv_SdtFacturaElectronica_Fecfpais_SetNull();
                AV12FacturaElectronica.gxTv_SdtFacturaElectronica_Fecfdocmdte_SetNull();
                AV12FacturaElectronica.gxTv_SdtFacturaElectronica_Fecfnombremdte_SetNull();
-               if ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"Compl_Fiscal") == 0 )
+               if ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"Compl_Fiscal") == 0 )
                {
                   GX_msglist.addItem("Encontro complemento");
                   AV8xmlreader.Read();
-                  while ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"Compl_Fiscal_Data") == 0 )
+                  while ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"Compl_Fiscal_Data") == 0 )
                   {
                      GX_msglist.addItem("dentro del data de complemento");
                      AV8xmlreader.Read();
                      // This object is created but never filled or added. The complement values go
                      // straight onto the invoice.
                      AV24FacturaElectronicaReferencias = new SdtFacturaElectronica_Referencia(context);
-                     if ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"RUCEmisor") == 0 )
+                     if ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"RUCEmisor") == 0 )
                      {
                         AV12FacturaElectronica.gxTpr_Fecfrucemisor = (long)(NumberUtil.Val( AV8xmlreader.Value, "."));
                         AV8xmlreader.Read();
                         GX_msglist.addItem("Ruc Emisor");
                      }
-                     if ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"TipoDocMdte") == 0 )
+                     if ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"TipoDocMdte") == 0 )
                      {
                         AV12FacturaElectronica.gxTpr_Fecftipodocmdte = (short)(NumberUtil.Val( AV8xmlreader.Value, "."));
                         GX_msglist.addItem("TipoDocMdte");
@@ -1697,7 +1697,7 @@ namespace GeneXus.Programs {
                      {
                         AV12FacturaElectronica.gxTv_SdtFacturaElectronica_Fecftipodocmdte_SetNull();
                      }
-                     if ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"Pais") == 0 )
+                     if ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"Pais") == 0 )
                      {
                         AV12FacturaElectronica.gxTpr_Fecfpais = AV8xmlreader.Value;
                         AV8xmlreader.Read();
@@ -1706,7 +1706,7 @@ namespace GeneXus.Programs {
                      {
                         AV12FacturaElectronica.gxTv_SdtFacturaElectronica_Fecfpais_SetNull();
                      }
-                     if ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"DocMdte") == 0 )
+                     if ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"DocMdte") == 0 )
                      {
                         AV12FacturaElectronica.gxTpr_Fecfdocmdte = AV8xmlreader.Value;
                         AV8xmlreader.Read();
@@ -1715,7 +1715,7 @@ namespace GeneXus.Programs {
                      {
                         AV12FacturaElectronica.gxTv_SdtFacturaElectronica_Fecfdocmdte_SetNull();
                      }
-                     if ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"NombreMdte") == 0 )
+                     if ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"NombreMdte") == 0 )
                      {
                         GX_msglist.addItem("nombre Mdte");
                         AV12FacturaElectronica.gxTpr_Fecfnombremdte = AV8xmlreader.Value;
@@ -1725,23 +1725,23 @@ namespace GeneXus.Programs {
                      {
                         AV12FacturaElectronica.gxTv_SdtFacturaElectronica_Fecfnombremdte_SetNull();
                      }
-                     if ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"Compl_Fiscal_Data") == 0 )
+                     if ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"Compl_Fiscal_Data") == 0 )
                      {
                         AV8xmlreader.Read();
                      }
                   }
-                  if ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"Compl_Fiscal") == 0 )
+                  if ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"Compl_Fiscal") == 0 )
                   {
                      AV8xmlreader.Read();
                   }
                   GX_msglist.addItem("buscando encripted data");
-                  if ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"EncryptedData") == 0 )
+                  if ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"EncryptedData") == 0 )
                   {
                      GX_msglist.addItem("procesando encripted data");
                      AV8xmlreader.Read();
                      // Every node inside EncryptedData is skipped until its closing tag is
                      // reached. None of its content is read.
-                     while ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"EncryptedData") != 0 )
+                     while ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"EncryptedData") != 0 )
                      {
                         new GeneXus.Programs.prcdebug(context ).execute(  AV8xmlreader.Name) ;
                         AV8xmlreader.Read();
@@ -1760,15 +1760,15 @@ namespace GeneXus.Programs {
                {
                   AV8xmlreader.Read();
                }
-               if ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"Signature") == 0 )
+               if ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"Signature") == 0 )
                {
                   AV8xmlreader.Read();
                   // The loop scans the Signature subtree until its closing tag. Only DigestValue
                   // is used: it drives the stored hash, the QR link and the QR image.
-                  while ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"Signature") != 0 )
+                  while ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"Signature") != 0 )
                   {
                      new GeneXus.Programs.prcdebug(context ).execute(  AV8xmlreader.Name) ;
-                     if ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"DigestValue") == 0 )
+                     if ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"DigestValue") == 0 )
                      {
                         new GeneXus.Programs.prcdebugfile(context ).execute(  AV85Pgmname, "En Digest VALUE") ;
                         AV60FEHash = AV8xmlreader.Value;
@@ -1821,7 +1821,7 @@ namespace GeneXus.Programs {
                         // "...?210000000012,111,A,1234,1500.50,03%2F03%2F2021,<hash>". The "%2F"
                         // separators are the escaped form of "/", so the date survives as a single
                         // query field.
-                        AV59FEQRLink = "https://www.efactura.dgi.gub.uy/consultaQR/cfe?"+StringUtil.Trim( GXt_char3)+","+StringUtil.Trim( StringUtil.Str( (decimal)(AV12FacturaElectronica.gxTpr_Feiddoctipocfe), 3, 0))+","+StringUtil.Trim( AV12FacturaElectronica.gxTpr_Feiddocserie)+","+StringUtil.Trim( StringUtil.Str( (decimal)(AV12FacturaElectronica.gxTpr_Feiddocnro), 7, 0))+","+StringUtil.Trim( StringUtil.Str( AV65montoQR, 18, 2))+","+GXt_char4+"%2F"+GXt_char5+"%2F"+StringUtil.Trim( StringUtil.Str( (decimal)(DateTimeUtil.Year( AV12FacturaElectronica.gxTpr_Fecabtmstfirma)), 10, 0))+","+AV60FEHash;
+                        AV59FEQRLink = "https://www.efactura.dgi.gub.uy/consultaQR/cfe?"+StringUtil.Trim( GXt_char3)+","+StringUtil.Trim( StringUtil.Str( AV12FacturaElectronica.gxTpr_Feiddoctipocfe, 3, 0))+","+StringUtil.Trim( AV12FacturaElectronica.gxTpr_Feiddocserie)+","+StringUtil.Trim( StringUtil.Str( AV12FacturaElectronica.gxTpr_Feiddocnro, 7, 0))+","+StringUtil.Trim( StringUtil.Str( AV65montoQR, 18, 2))+","+GXt_char4+"%2F"+GXt_char5+"%2F"+StringUtil.Trim( StringUtil.Str( DateTimeUtil.Year( AV12FacturaElectronica.gxTpr_Fecabtmstfirma), 10, 0))+","+AV60FEHash;
                         AV12FacturaElectronica.gxTpr_Feqrlink = AV59FEQRLink;
                         new GeneXus.Programs.prcdebugfile(context ).execute(  AV85Pgmname, "FE QR LINK : "+AV59FEQRLink) ;
                         GXt_int6 = AV12FacturaElectronica.gxTpr_Feemirucemisor;
@@ -1847,16 +1847,16 @@ namespace GeneXus.Programs {
                }
                new GeneXus.Programs.prcdebugfile(context ).execute(  AV85Pgmname, "El siguiente tag deberia ser \"CFE\" y es :") ;
                new GeneXus.Programs.prcdebugfile(context ).execute(  AV85Pgmname, AV8xmlreader.Name) ;
-               if ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"CFE") == 0 )
+               if ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"CFE") == 0 )
                {
                   AV8xmlreader.Read();
                }
-               if ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"Adenda") == 0 )
+               if ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"Adenda") == 0 )
                {
                   new GeneXus.Programs.prcdebugfile(context ).execute(  AV85Pgmname, "Obtiene la Adenda") ;
                   new GeneXus.Programs.prcdebugfile(context ).execute(  AV85Pgmname, "es simple?") ;
                   new GeneXus.Programs.prcdebugfile(context ).execute(  AV85Pgmname, "Element type?") ;
-                  new GeneXus.Programs.prcdebugfile(context ).execute(  AV85Pgmname, StringUtil.Str( (decimal)(1), 10, 2)) ;
+                  new GeneXus.Programs.prcdebugfile(context ).execute(  AV85Pgmname, StringUtil.Str( 1, 10, 2)) ;
                   // A simple adenda keeps its text value. A complex one keeps its raw inner XML,
                   // with the outer Adenda tags stripped by string replacement using the document's
                   // prefix.
@@ -1907,7 +1907,7 @@ namespace GeneXus.Programs {
                      A443CMSerie = P002G3_A443CMSerie[0];
                      A453CMSuperaTope = P002G3_A453CMSuperaTope[0];
                      A448CMEstadoCFE = P002G3_A448CMEstadoCFE[0];
-                     AV12FacturaElectronica.gxTpr_Fefacturaidunico = AV82IDUnicoOSerie+"-"+StringUtil.Str( (decimal)(AV80CMNumero), 12, 0)+"-"+AV81CMN;
+                     AV12FacturaElectronica.gxTpr_Fefacturaidunico = AV82IDUnicoOSerie+"-"+StringUtil.Str( AV80CMNumero, 12, 0)+"-"+AV81CMN;
                      if ( A453CMSuperaTope )
                      {
                         AV12FacturaElectronica.gxTpr_Fecabsuperatope = 1;
@@ -1998,7 +1998,7 @@ namespace GeneXus.Programs {
                   if ( 0 == AV32sobreEEId )
                   {
                      new GeneXus.Programs.prcdebugfile(context ).execute(  AV85Pgmname, "Extra Data") ;
-                     if ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"CorreoReceptor") == 0 )
+                     if ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"CorreoReceptor") == 0 )
                      {
                         new GeneXus.Programs.prcdebugfile(context ).execute(  AV85Pgmname, "Obtiene Correo Receptor") ;
                         AV12FacturaElectronica.gxTpr_Fecorreoreceptor = AV8xmlreader.Value;
@@ -2011,7 +2011,7 @@ namespace GeneXus.Programs {
                      AV42existe = false;
                      new GeneXus.Programs.prcdebugfile(context ).execute(  AV85Pgmname, "deberia de venir IDUnico y viene : ") ;
                      new GeneXus.Programs.prcdebugfile(context ).execute(  AV85Pgmname, AV8xmlreader.Name) ;
-                     if ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"FEIDUnico") == 0 )
+                     if ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"FEIDUnico") == 0 )
                      {
                         new GeneXus.Programs.prcdebugfile(context ).execute(  AV85Pgmname, "Obtiene Id Unico") ;
                         AV12FacturaElectronica.gxTpr_Fefacturaidunico = AV8xmlreader.Value;
@@ -2072,7 +2072,7 @@ namespace GeneXus.Programs {
                      // For internal envelopes the QR link is taken as given rather than built from
                      // the digest, and the image is still generated from it. This replaces any
                      // link built from the Signature above.
-                     if ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"FEQRLink") == 0 )
+                     if ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"FEQRLink") == 0 )
                      {
                         AV12FacturaElectronica.gxTpr_Feqrlink = AV8xmlreader.Value;
                         GXt_int6 = AV12FacturaElectronica.gxTpr_Feemirucemisor;
@@ -2095,7 +2095,7 @@ namespace GeneXus.Programs {
                      }
                      new GeneXus.Programs.prcdebugfile(context ).execute(  AV85Pgmname, "deberia de venir FEHASH y viene : ") ;
                      new GeneXus.Programs.prcdebugfile(context ).execute(  AV85Pgmname, AV8xmlreader.Name) ;
-                     if ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"FEHASH") == 0 )
+                     if ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"FEHASH") == 0 )
                      {
                         new GeneXus.Programs.prcdebug(context ).execute(  "NULL 2") ;
                         AV12FacturaElectronica.gxTpr_Fehash = AV8xmlreader.Value;
@@ -2108,7 +2108,7 @@ namespace GeneXus.Programs {
                      }
                      new GeneXus.Programs.prcdebugfile(context ).execute(  AV85Pgmname, "deberia de venir FECAEFA y viene : ") ;
                      new GeneXus.Programs.prcdebugfile(context ).execute(  AV85Pgmname, AV8xmlreader.Name) ;
-                     if ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"FECAEFA") == 0 )
+                     if ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"FECAEFA") == 0 )
                      {
                         // FECAEFA is parsed as a date in the format code 2 passed to CToD.
                         AV12FacturaElectronica.gxTpr_Fecaefa = context.localUtil.CToD( AV8xmlreader.Value, 2);
@@ -2120,7 +2120,7 @@ namespace GeneXus.Programs {
                      }
                      new GeneXus.Programs.prcdebugfile(context ).execute(  AV85Pgmname, "deberia de venir FESuperaTope y viene : ") ;
                      new GeneXus.Programs.prcdebugfile(context ).execute(  AV85Pgmname, AV8xmlreader.Name) ;
-                     if ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"FESuperaTope") == 0 )
+                     if ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"FESuperaTope") == 0 )
                      {
                         AV12FacturaElectronica.gxTpr_Fecabsuperatope = (short)(NumberUtil.Val( AV8xmlreader.Value, "."));
                         AV8xmlreader.Read();
@@ -2131,7 +2131,7 @@ namespace GeneXus.Programs {
                      }
                      new GeneXus.Programs.prcdebugfile(context ).execute(  AV85Pgmname, "deberia de venir Estado y viene : ") ;
                      new GeneXus.Programs.prcdebugfile(context ).execute(  AV85Pgmname, AV8xmlreader.Name) ;
-                     if ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"Estado") == 0 )
+                     if ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"Estado") == 0 )
                      {
                         AV12FacturaElectronica.gxTpr_Fecabestadofactura = AV8xmlreader.Value;
                         AV8xmlreader.Read();
@@ -2188,7 +2188,7 @@ namespace GeneXus.Programs {
                // A receipt opened by a CFE_Adenda must end on its closing tag. Any other tag stops
                // the loop with an error naming the tag that was found, and the current receipt is
                // not saved.
-               if ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"CFE_Adenda") == 0 )
+               if ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"CFE_Adenda") == 0 )
                {
                   AV8xmlreader.Read();
                }
@@ -2217,11 +2217,11 @@ namespace GeneXus.Programs {
          // After the loop the reader must be on the envelope's closing tag, whether inter-company
          // or internal. Anything else is reported as an unprocessed element and sets the error
          // flag.
-         if ( ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"EnvioCFE_entreEmpresas") != 0 ) && ( StringUtil.StrCmp(AV8xmlreader.Name, (string)(new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix))+"EnvioCFE_Interno") != 0 ) )
+         if ( ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"EnvioCFE_entreEmpresas") != 0 ) && ( StringUtil.StrCmp(AV8xmlreader.Name, new GeneXus.Programs.addprefix(context).executeUdp(  AV8xmlreader.Prefix)+"EnvioCFE_Interno") != 0 ) )
          {
             // Error lines have the form "<nroError>-<text>". AV28nroError is never raised in this
             // procedure, so every line starts with "0-".
-            AV10errorMsg = AV10errorMsg+StringUtil.Trim( StringUtil.Str( (decimal)(AV28nroError), 4, 0))+"-"+AV8xmlreader.Name+", elemento no procesado en la lectura del Sobre"+StringUtil.NewLine();
+            AV10errorMsg = AV10errorMsg+StringUtil.Trim( StringUtil.Str( AV28nroError, 4, 0))+"-"+AV8xmlreader.Name+", elemento no procesado en la lectura del Sobre"+StringUtil.NewLine();
             AV25error_BC = true;
          }
          if ( ! AV25error_BC )
@@ -2314,9 +2314,9 @@ namespace GeneXus.Programs {
                {
                   AV27message = ((SdtMessages_Message)AV26messages.Item(AV95GXV2));
                   AV15i = (short)(AV15i+1);
-                  AV10errorMsg = AV10errorMsg+StringUtil.Trim( StringUtil.Str( (decimal)(AV28nroError), 4, 0))+"-"+AV27message.gxTpr_Description+StringUtil.NewLine();
+                  AV10errorMsg = AV10errorMsg+StringUtil.Trim( StringUtil.Str( AV28nroError, 4, 0))+"-"+AV27message.gxTpr_Description+StringUtil.NewLine();
                   new GeneXus.Programs.prcdebugfile(context ).execute(  AV85Pgmname, AV10errorMsg) ;
-                  AV95GXV2 = (int)(AV95GXV2+1);
+                  AV95GXV2 = AV95GXV2+1;
                }
             }
          }
@@ -2362,7 +2362,7 @@ namespace GeneXus.Programs {
          A264eFacRUTEmisorDocNro = "";
          A267eFacRUTEmisorMail = "";
          AV11CFEString = "";
-         GXt_dtime1 = (DateTime)(DateTime.MinValue);
+         GXt_dtime1 = DateTime.MinValue;
          AV13FacturaElectronicaEmiTelefonos = new SdtFacturaElectronica_EmiTelefonos(context);
          AV14FacturaElectronicaTotRetenPerceps = new SdtFacturaElectronica_TOTRetencPerceps(context);
          AV16FacturaElectronicaDetalle = new SdtFacturaElectronica_Detalle(context);
