@@ -174,7 +174,7 @@ namespace GeneXus.Programs
 			// number 45, series "A", type 101 gives "cbb\210000000012-45-A101.bmp" under the
 			// server path. Series and type are joined with no separator, so two different
 			// series/type pairs can map to the same file name and overwrite each other's image.
-			AV10AbsolutePath = StringUtil.Trim( AV10AbsolutePath) + "cbb\\" + StringUtil.Trim( StringUtil.Str( (decimal)(AV11FEEMIRUCEmisor), 12, 0)) + "-" + StringUtil.Trim( StringUtil.Str( (decimal)(AV12FEIDDocNro), 7, 0)) + "-" + StringUtil.Trim( AV13FEIDDocSerie) + StringUtil.Trim( StringUtil.Str( (decimal)(AV14FEIDDocTipoCFE), 3, 0)) + ".bmp";
+			AV10AbsolutePath = StringUtil.Trim( AV10AbsolutePath) + "cbb\\" + StringUtil.Trim( StringUtil.Str( AV11FEEMIRUCEmisor, 12, 0)) + "-" + StringUtil.Trim( StringUtil.Str( AV12FEIDDocNro, 7, 0)) + "-" + StringUtil.Trim( AV13FEIDDocSerie) + StringUtil.Trim( StringUtil.Str( AV14FEIDDocTipoCFE, 3, 0)) + ".bmp";
 			try
 			{
 				// The QR payload is the trimmed link. If it is empty or cannot be encoded, the

@@ -154,7 +154,7 @@ namespace GeneXus.Programs {
          // mismatch rejects the number.
          if ( AV19Resultado )
          {
-            if ( Convert.ToDecimal( AV27Xdig) != NumberUtil.Val( StringUtil.Substring( AV20Ruc, 12, 1), ".") )
+            if ( AV27Xdig != NumberUtil.Val( StringUtil.Substring( AV20Ruc, 12, 1), ".") )
             {
                AV19Resultado = false;
             }
@@ -460,7 +460,7 @@ namespace GeneXus.Programs {
          {
             // Each line is a timestamp, the program name, then a tab and the text, so the file can
             // be split on the tab.
-            AV12TextAux = "" + context.localUtil.TToC( DateTimeUtil.Now( context), 10, 8, 0, 3, "/", ":", " ") + "- " + StringUtil.Trim( AV9progName) + ": " + StringUtil.Chr( (short)(9)) + StringUtil.Trim( AV10Text);
+            AV12TextAux = "" + context.localUtil.TToC( DateTimeUtil.Now( context), 10, 8, 0, 3, "/", ":", " ") + "- " + StringUtil.Trim( AV9progName) + ": " + StringUtil.Chr( 9) + StringUtil.Trim( AV10Text);
             /* Optimized group. */
             GXt_char1 = AV13archivo;
             new prcgetparm(context ).execute(  "LOGS", out  GXt_char1) ;
@@ -728,13 +728,13 @@ namespace GeneXus.Programs {
          {
             // A zero rate is treated as "no rate given" and the total is kept as is rather than
             // becoming zero.
-            if ( AV10Cotizacion == Convert.ToDecimal(0) )
+            if ( AV10Cotizacion == 0 )
             {
                AV8totalconvertido = AV9total;
             }
             else
             {
-               AV8totalconvertido = (decimal)(AV9total*AV10Cotizacion);
+               AV8totalconvertido = AV9total*AV10Cotizacion;
             }
          }
          // The result is truncated, not rounded, to two decimals, e.g. 12.349 becomes 12.34; a

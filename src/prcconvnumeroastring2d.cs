@@ -31,7 +31,7 @@ namespace GeneXus.Programs {
 
       void executePrivate( )
       {
-         AV9Texto = StringUtil.Trim( StringUtil.Str( (decimal)(AV8Numero), 2, 0));
+         AV9Texto = StringUtil.Trim( StringUtil.Str( AV8Numero, 2, 0));
          while ( StringUtil.Len( AV9Texto) < 2 )
          {
             AV9Texto = "0" + AV9Texto;

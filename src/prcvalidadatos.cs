@@ -105,7 +105,7 @@ namespace GeneXus.Programs {
             AV11errDescripcion = "No existe el comprobante";
          }
          AV11errDescripcion = StringUtil.Trim( AV11errDescripcion);
-         AV12error = (bool)(StringUtil.Len( AV11errDescripcion) > 0);
+         AV12error = (StringUtil.Len( AV11errDescripcion) > 0);
          cleanup();
       }
 

@@ -353,7 +353,7 @@ namespace GeneXus.Programs {
             pr_default.close(7);
             // The type is padded to 3 digits and the number to 7. For example, type 101, series A
             // and number 42 give "Creo CAE para Tipo: 101 Serie:A Nro:     42".
-            AV18mensaje = "Creo CAE para Tipo: " + StringUtil.Str( (decimal)(AV9FEIDDocTipoCFE), 3, 0) + " Serie:" + AV10FEIDDocSerie + " Nro:" + StringUtil.Str( (decimal)(AV11FEIDDocNro), 7, 0);
+            AV18mensaje = "Creo CAE para Tipo: " + StringUtil.Str( AV9FEIDDocTipoCFE, 3, 0) + " Serie:" + AV10FEIDDocSerie + " Nro:" + StringUtil.Str( AV11FEIDDocNro, 7, 0);
             new prcdebug(context ).execute( AV18mensaje) ;
             A1EmpresaId = AV8EmpresaID;
             A142CAETCFE = AV9FEIDDocTipoCFE;
@@ -383,7 +383,7 @@ namespace GeneXus.Programs {
             if ( (pr_default.getStatus(8) == 1) )
             {
                context.Gx_err = 1;
-               Gx_emsg = (string)(context.GetMessage( "GXM_noupdate", ""));
+               Gx_emsg = context.GetMessage( "GXM_noupdate", "");
             }
             else
             {
@@ -422,7 +422,7 @@ namespace GeneXus.Programs {
       {
          AV15ParametroValor = "";
          scmdbuf = "";
-         A104FECabFechaResumen = (DateTime)(DateTime.MinValue);
+         A104FECabFechaResumen = DateTime.MinValue;
          A103FECabEstadoFactura = "";
          P006A2_A103FECabEstadoFactura = new string[] {""} ;
          P006A2_n103FECabEstadoFactura = new bool[] {false} ;
@@ -431,8 +431,8 @@ namespace GeneXus.Programs {
          P006A2_A1EmpresaId = new long[1] ;
          P006A2_A2FEFechaAlta = new DateTime[] {DateTime.MinValue} ;
          P006A2_A3FECabId = new long[1] ;
-         A2FEFechaAlta = (DateTime)(DateTime.MinValue);
-         A151CAEUtilizadoFecha = (DateTime)(DateTime.MinValue);
+         A2FEFechaAlta = DateTime.MinValue;
+         A151CAEUtilizadoFecha = DateTime.MinValue;
          P006A4_A1EmpresaId = new long[1] ;
          P006A4_A151CAEUtilizadoFecha = new DateTime[] {DateTime.MinValue} ;
          P006A4_A152CAEUtilizadoNro = new int[1] ;
@@ -446,7 +446,7 @@ namespace GeneXus.Programs {
          A143CAESerie = "";
          A153CAEUtilizadoEstado = "";
          AV10FEIDDocSerie = "";
-         AV13CAEUtilizadoFecha = (DateTime)(DateTime.MinValue);
+         AV13CAEUtilizadoFecha = DateTime.MinValue;
          AV12FECabEstadoFactura = "";
          P006A6_A104FECabFechaResumen = new DateTime[] {DateTime.MinValue} ;
          P006A6_n104FECabFechaResumen = new bool[] {false} ;
