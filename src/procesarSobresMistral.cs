@@ -31,10 +31,8 @@ namespace GeneXus.Programs {
          AV79ContenidoSobre = "";
          AV82sobreTemp = "";
          GXt_char1 = "";
-         AV80ColFEFacturaIdUnico = new GxSimpleCollection();
-         GXt_objcol_int2 = new GxSimpleCollection();
+         AV80colFECabid = new GxSimpleCollection();
          AV23FEError = "";
-         GXt_objcol_int4 = new GxSimpleCollection();
          // Cursor 0 fills the single-element buffers in the order set by getResults; cursor 1 is
          // an update and returns nothing.
          pr_default = new DataStoreProvider(context, new procesarsobresmistral__default(),
@@ -148,24 +146,17 @@ namespace GeneXus.Programs {
             AV22FechaHoraActual = DateTimeUtil.ServerNow(context, "DEFAULT");
             AV79ContenidoSobre = AV79ContenidoSobre + "<CFE_Adenda>" + A447CMCFEFirmado + "<Adenda></Adenda></CFE_Adenda>";
             AV79ContenidoSobre = AV79ContenidoSobre + "</EnvioCFE_Interno>";
-            GXt_char1 = AV82sobreTemp;
-            new prcgetparm(context ).execute( "SobreTemp", out  GXt_char1) ;
-            AV82sobreTemp = GXt_char1;
-            // The setting is read again for every row; "1" named a temporary loader that exists
-            // nowhere, so both branches run sobreabasededatos.
+            new prcgetparm(context ).execute( "SobreTemp", out  AV82sobreTemp) ;
+            // The setting is read again for every row; either value runs sobreabasededatos.
             if ( StringUtil.StrCmp(AV82sobreTemp, "1") == 0 )
             {
-               GXt_objcol_int2 = AV80ColFEFacturaIdUnico;
                GXt_int3 = 1;
-               new sobreabasededatos(context ).execute(  1,  0,  AV79ContenidoSobre, out  GXt_objcol_int2, out  AV23FEError, out  AV21error, ref  GXt_int3, ref  A443CMSerie, ref  A444CMNumero, ref  A445CMN) ;
-               AV80ColFEFacturaIdUnico = GXt_objcol_int2;
+               new sobreabasededatos(context ).execute(  1,  0,  AV79ContenidoSobre, out  AV80colFECabid, out  AV23FEError, out  AV21error, ref  GXt_int3, ref  A443CMSerie, ref  A444CMNumero, ref  A445CMN) ;
             }
             else
             {
-               GXt_objcol_int4 = AV80ColFEFacturaIdUnico;
                GXt_int5 = 1;
-               new sobreabasededatos(context ).execute(  1,  0,  AV79ContenidoSobre, out  GXt_objcol_int4, out  AV23FEError, out  AV21error, ref  GXt_int5, ref  A443CMSerie, ref  A444CMNumero, ref  A445CMN) ;
-               AV80ColFEFacturaIdUnico = GXt_objcol_int4;
+               new sobreabasededatos(context ).execute(  1,  0,  AV79ContenidoSobre, out  AV80colFECabid, out  AV23FEError, out  AV21error, ref  GXt_int5, ref  A443CMSerie, ref  A444CMNumero, ref  A445CMN) ;
             }
             // A loader error ends the run before its row is marked; the final rollback undoes the
             // rows marked before it.
@@ -221,12 +212,8 @@ namespace GeneXus.Programs {
       private string[] P00752_A445CMN ;
       private long[] P00752_A444CMNumero ;
       private string[] P00752_A443CMSerie ;
-      [ObjectCollection(ItemType=typeof( double ))]
-      private IGxCollection GXt_objcol_int2 ;
-      [ObjectCollection(ItemType=typeof( double ))]
-      private IGxCollection GXt_objcol_int4 ;
       [ObjectCollection(ItemType=typeof( string ))]
-      private IGxCollection AV80ColFEFacturaIdUnico ;
+      private IGxCollection AV80colFECabid ;
    }
 
    public class procesarsobresmistral__default : DataStoreHelperBase, IDataStoreHelper
