@@ -19,7 +19,6 @@ namespace GeneXus.Programs
 		private long AV17EmpresaID ;
 		private long A1EmpresaId ;
 		private string scmdbuf ;
-		private string GXt_char1 ;
 		private string AV9CNCertName ;
 		private string AV43Pgmname ;
 		private DateTime Gx_date ;
@@ -176,15 +175,11 @@ namespace GeneXus.Programs
 					A1EmpresaId = P003V2_A1EmpresaId[0] ;
 					A345CertificadoSubject = P003V2_A345CertificadoSubject[0] ;
 					A354CertificadoThumbPrint = P003V2_A354CertificadoThumbPrint[0] ;
-					GXt_char1 = AV19EmpresaCertEmpThumbPrint;
 					// Thumbprints are looked up for today's date, so only certificates valid on
 					// the current date are used. The argument 1 is passed to getcertificadoempresa
 					// as shown.
-					new getcertificadoempresa(context ).execute(  A1EmpresaId,  Gx_date,  1, out  GXt_char1) ;
-					AV19EmpresaCertEmpThumbPrint = GXt_char1;
-					GXt_char1 = AV18EmpresaCertDGIThumbPrint;
-					new getcertificadodgi(context ).execute(  A1EmpresaId,  Gx_date, out  GXt_char1) ;
-					AV18EmpresaCertDGIThumbPrint = GXt_char1;
+					new getcertificadoempresa(context ).execute(  A1EmpresaId,  Gx_date,  1, out  AV19EmpresaCertEmpThumbPrint) ;
+					new getcertificadodgi(context ).execute(  A1EmpresaId,  Gx_date, out  AV18EmpresaCertDGIThumbPrint) ;
 					AV9CNCertName = A345CertificadoSubject;
 					// Both certificates are searched by thumbprint in the LocalMachine\My store.
 					// The process needs read access to that store and its private key, and a
@@ -307,7 +302,6 @@ namespace GeneXus.Programs
 			AV19EmpresaCertEmpThumbPrint = "";
 			Gx_date = DateTime.MinValue;
 			AV18EmpresaCertDGIThumbPrint = "";
-			GXt_char1 = "";
 			AV9CNCertName = "";
 			AV16WS_eFactura = new SdtWS_eFactura_Consultas(context);
 			AV43Pgmname = "";

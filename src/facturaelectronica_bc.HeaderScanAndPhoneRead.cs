@@ -260,14 +260,10 @@ namespace GeneXus.Programs
 			// was loaded.
 			if ( StringUtil.StrCmp(Gx_mode, "INS") == 0 )
 			{
-				// GXt_int1 starts from the current id and the procedure hands back the next one
-				// for this company. It receives the creation date and the external-invoice flag as
-				// well, so the number can depend on those two values.
-				GXt_int1 = A3FECabId;
-				new prcdamenextfecabid(context ).execute(  A1EmpresaId,  A2FEFechaAlta,  A310FEFacturaEsExterna, out  GXt_int1) ;
+				// prcdamenextfecabid hands back the next FECabId of this company and creation date.
+				new prcdamenextfecabid(context ).execute(  A1EmpresaId,  A2FEFechaAlta,  A310FEFacturaEsExterna, out  A3FECabId) ;
 				// The returned number replaces the key. Anything that copied A3FECabId earlier
 				// still holds the old value.
-				A3FECabId = GXt_int1;
 			}
 		}
 

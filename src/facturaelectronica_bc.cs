@@ -5216,7 +5216,6 @@ public partial class facturaelectronica_bc : GXHttpHandler, IGxSilentTrn
 	private long A3FECabId ;
 	private long A403FECFRucEmisor ;
 	private long A428FECorreoReceptorMailMensajeID ;
-	private long GXt_int1 ;
 	private long Z107FECAENA ;
 	private long Z14FEEMIRUCEmisor ;
 	private long Z157SobreId ;

@@ -77,12 +77,10 @@ namespace GeneXus.Programs {
 
       void executePrivate( )
       {
-         GXt_char1 = AV20Ruc;
          // The number is rendered as a 12-character string, so digits 1 to 11 are the body and
          // digit 12 is the check digit; a number with fewer digits is expected to come back
          // left-padded so positions stay fixed.
-         new numerica12string(context ).execute(  AV21RucNum, out  GXt_char1) ;
-         AV20Ruc = GXt_char1;
+         new numerica12string(context ).execute(  AV21RucNum, out  AV20Ruc) ;
          // StringUtil.Substring is 1-based: this takes characters 1 through 11. If the rendered
          // string is shorter, the length test below fails and the result stays false.
          AV22RucSinDig = StringUtil.Substring( AV20Ruc, 1, 11);
@@ -179,7 +177,6 @@ namespace GeneXus.Programs {
       public override void initialize( )
       {
          AV20Ruc = "";
-         GXt_char1 = "";
          AV22RucSinDig = "";
          AV16Multi = new short [12] ;
          AV11Digitch = "";
@@ -196,7 +193,6 @@ namespace GeneXus.Programs {
       private short AV27Xdig ;
       private long AV21RucNum ;
       private String AV20Ruc ;
-      private String GXt_char1 ;
       private String AV22RucSinDig ;
       private String AV11Digitch ;
       private short[] AV16Multi ;
@@ -581,9 +577,7 @@ namespace GeneXus.Programs {
 
       void executePrivate( )
       {
-         GXt_char1 = AV12ServerPath;
-         new prcgetparm(context ).execute(  "PATH_WEB", out  GXt_char1) ;
-         AV12ServerPath = GXt_char1;
+         new prcgetparm(context ).execute(  "PATH_WEB", out  AV12ServerPath) ;
          // A configured PATH_WEB wins; only a blank value falls back to deriving the folder from
          // the program's absolute location.
          if ( String.IsNullOrEmpty(StringUtil.RTrim( AV12ServerPath)) )
@@ -627,7 +621,6 @@ namespace GeneXus.Programs {
 
       public override void initialize( )
       {
-         GXt_char1 = "";
          AV8Dir = new GxDirectory(context.GetPhysicalPath());
          AV9Directory = "";
          /* GeneXus formulas. */
@@ -637,7 +630,6 @@ namespace GeneXus.Programs {
       private short AV10LastIndex ;
       private String AV11ProgramName ;
       private String AV12ServerPath ;
-      private String GXt_char1 ;
       private String AV9Directory ;
       private String aP0_ProgramName ;
       private String aP1_ServerPath ;
