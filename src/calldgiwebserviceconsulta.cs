@@ -364,7 +364,7 @@ namespace GeneXus.Programs
 				// company id, so among several certificates of the same company the order is not
 				// fixed.
 				def= new CursorDef[] {
-					 new CursorDef("P003V2", "SELECT [EmpresaId], [CertificadoSubject], [CertificadoThumbPrint] FROM [CertificadosElectronicos] WITH (NOLOCK) WHERE [EmpresaId] = @AV17EmpresaID ORDER BY [EmpresaId] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP003V2, 100, 0, true, false)
+					 new CursorDef("P003V2", "SELECT [EmpresaId], [CertificadoSubject], [CertificadoThumbPrint] FROM [CertificadosElectronicos] WITH (NOLOCK) WHERE [EmpresaId] = @AV17EmpresaID ORDER BY [EmpresaId] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP003V2, 100, GxCacheFrequency.OFF, true, false)
 				};
 			}
 		}

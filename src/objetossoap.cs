@@ -84,8 +84,8 @@ namespace GeneXus.Programs {
          // StringUtil.Substring is 1-based: this takes characters 1 through 11. If the rendered
          // string is shorter, the length test below fails and the result stays false.
          AV22RucSinDig = StringUtil.Substring( AV20Ruc, 1, 11);
-         AV15MAx = 11;
-         if ( StringUtil.Len( AV22RucSinDig) == AV15MAx )
+         AV15Max = 11;
+         if ( StringUtil.Len( AV22RucSinDig) == AV15Max )
          {
             AV12i = 0;
             AV24Suma = 0;
@@ -105,7 +105,7 @@ namespace GeneXus.Programs {
             AV16Multi[0] = 4;
             // Every product is at most 9*9=81, so the sum of eleven products stays at most 891 and
             // fits in a short.
-            while ( AV12i < 11 )
+            while ( AV12i < AV15Max )
             {
                AV12i = (short)(AV12i+1);
                AV11Digitch = StringUtil.Substring( AV22RucSinDig, AV12i, 1);
@@ -184,7 +184,7 @@ namespace GeneXus.Programs {
          context.Gx_err = 0;
       }
 
-      private short AV15MAx ;
+      private short AV15Max ;
       private short AV12i ;
       private short AV24Suma ;
       private short AV18Resul ;

@@ -246,7 +246,7 @@ namespace GeneXus.Programs {
           // Cursor definitions are built once and shared by all instances through the static
           // field.
           def= new CursorDef[] {
-              new CursorDef("P00752", "SELECT [CMFechaComp], [CMProcesado], [CMCFEFirmado], [CMN], [CMNumero], [CMSerie] FROM [ComprobantesMistral] WITH (UPDLOCK) WHERE ([CMProcesado] = 0) AND ([CMFechaComp] = @AV81CMFechaComp) ORDER BY [CMSerie], [CMNumero], [CMN] ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00752,1, 0,true,false )
+              new CursorDef("P00752", "SELECT [CMFechaComp], [CMProcesado], [CMCFEFirmado], [CMN], [CMNumero], [CMSerie] FROM [ComprobantesMistral] WITH (UPDLOCK) WHERE ([CMProcesado] = 0) AND ([CMFechaComp] = @AV81CMFechaComp) ORDER BY [CMSerie], [CMNumero], [CMN] ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00752,1,GxCacheFrequency.OFF,true,false )
              ,new CursorDef("P00753", "UPDATE [ComprobantesMistral] SET [CMProcesado]=@CMProcesado  WHERE [CMSerie] = @CMSerie AND [CMNumero] = @CMNumero AND [CMN] = @CMN", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP00753)
           };
        }

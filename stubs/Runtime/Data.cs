@@ -364,10 +364,10 @@ namespace GeneXus.Data.NTier
 				Run(conn, "RELEASE SAVEPOINT gxcursor");
 				return 0;
 			}
-			catch ( PostgresException e ) when ( e.SqlState == "23505" || e.SqlState == "55P03" || e.SqlState == "40P01" )
+			catch ( PostgresException e ) when ( e.SqlState == PostgresErrorCodes.UniqueViolation || e.SqlState == PostgresErrorCodes.LockNotAvailable || e.SqlState == PostgresErrorCodes.DeadlockDetected )
 			{
 				Run(conn, "ROLLBACK TO SAVEPOINT gxcursor");
-				return e.SqlState == "23505" ? 1 : 103;
+				return e.SqlState == PostgresErrorCodes.UniqueViolation ? 1 : 103;
 			}
 		}
 
