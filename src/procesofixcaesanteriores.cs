@@ -167,15 +167,15 @@ namespace GeneXus.Programs {
                n413CAEUtilizadoSincronizado = P006A4_n413CAEUtilizadoSincronizado[0];
                A141CAERucE = P006A4_A141CAERucE[0];
                A144CAEDNro = P006A4_A144CAEDNro[0];
-               // S1167 looks up the invoice by type, series and number, so these keys must be
-               // loaded before the call.
+               // LoadEstadoFactura looks up the invoice by type, series and number, so these keys
+               // must be loaded before the call.
                AV11FEIDDocNro = A152CAEUtilizadoNro;
                AV10FEIDDocSerie = A143CAESerie;
                AV9FEIDDocTipoCFE = A142CAETCFE;
                AV13CAEUtilizadoFecha = A151CAEUtilizadoFecha;
                // After this call AV12FECabEstadoFactura holds the invoice state, or ER when no
                // invoice has this number.
-               S1167 ();
+               LoadEstadoFactura ();
                if ( returnInSub )
                {
                   pr_default.close(2);
@@ -249,9 +249,9 @@ namespace GeneXus.Programs {
                // The invoice's summary date becomes the usage date if a record has to be created.
                AV13CAEUtilizadoFecha = A104FECabFechaResumen;
                AV12FECabEstadoFactura = A103FECabEstadoFactura;
-               // S1284 reads the keys and state set just above, so all five must be assigned
-               // before this call.
-               S1284 ();
+               // EnsureCAEUtilizado reads the keys and state set just above, so all five must be
+               // assigned before this call.
+               EnsureCAEUtilizado ();
                if ( returnInSub )
                {
                   pr_default.close(4);
@@ -270,7 +270,7 @@ namespace GeneXus.Programs {
       /// ordered by state descending. Once AE or CE has been taken it is kept, so an accepted
       /// invoice outranks failed duplicates. Otherwise the last row read decides.
       /// </summary>
-      protected void S1167( )
+      protected void LoadEstadoFactura( )
       {
          AV12FECabEstadoFactura = "";
          // This counter records whether any invoice row matched.
@@ -312,7 +312,7 @@ namespace GeneXus.Programs {
       /// Ensures a usage record exists for the current invoice number. The existence check ignores
       /// the date, so a record on any date counts.
       /// </summary>
-      protected void S1284( )
+      protected void EnsureCAEUtilizado( )
       {
          AV27GXLvl85 = 0;
          /* Using cursor P006A8 */

@@ -2200,8 +2200,8 @@ namespace GeneXus.Programs {
                }
                new GeneXus.Programs.prcdebugfile(context ).execute(  AV85Pgmname, "Luego de la lectura del ultimo tag, el siguiente deberia ser la apertura del nuevo CFE_Adenda si hay mas comprobantes y es :") ;
                new GeneXus.Programs.prcdebugfile(context ).execute(  AV85Pgmname, AV8xmlreader.Name) ;
-               /* Execute user subroutine: S111632 */
-               S111632( );
+               /* Execute user subroutine: SaveFactura */
+               SaveFactura( );
                if ( returnInSub )
                {
                   cleanup();
@@ -2244,7 +2244,7 @@ namespace GeneXus.Programs {
       /// reason "E05" and the validation text, then saved again; its id is returned only if that
       /// second save succeeds. A saved invoice that passes validation is returned at once.
       /// </summary>
-      protected void S111632( )
+      protected void SaveFactura( )
       {
          new GeneXus.Programs.prcdebugfile(context ).execute(  AV85Pgmname, "en save") ;
          if ( ! AV42existe )
