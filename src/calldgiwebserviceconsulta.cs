@@ -176,8 +176,8 @@ namespace GeneXus.Programs
 					A345CertificadoSubject = P003V2_A345CertificadoSubject[0] ;
 					A354CertificadoThumbPrint = P003V2_A354CertificadoThumbPrint[0] ;
 					// Thumbprints are looked up for today's date, so only certificates valid on
-					// the current date are used. The argument 1 is passed to getcertificadoempresa
-					// as shown.
+					// the current date are used. Kind 1 is the company certificate that signs the
+					// calls (see getcertificadoempresa).
 					new getcertificadoempresa(context ).execute(  A1EmpresaId,  Gx_date,  1, out  AV19EmpresaCertEmpThumbPrint) ;
 					new getcertificadodgi(context ).execute(  A1EmpresaId,  Gx_date, out  AV18EmpresaCertDGIThumbPrint) ;
 					AV9CNCertName = A345CertificadoSubject;

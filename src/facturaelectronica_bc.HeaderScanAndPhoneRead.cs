@@ -23,7 +23,6 @@ namespace GeneXus.Programs
 			Gx_mode = "DSP";
 			if ( ( pr_default.getStatus( 39 ) != 101 ) )
 			{
-				// Set only here. A later call that finds no row never clears it back to 0.
 				RcdFound73 = 1;
 				A157SobreId = BC000141_A157SobreId[0];
 				n157SobreId = BC000141_n157SobreId[0];
@@ -251,8 +250,8 @@ namespace GeneXus.Programs
 		}
 
 		/// <summary>
-		/// Runs after confirmation, not before insert. The invoice number is chosen as late as
-		/// possible, right before the row is written.
+		/// Runs after confirmation, just before BeforeInsert0173 and the write. The invoice number
+		/// is chosen as late as possible, right before the row is written.
 		/// </summary>
 		protected void AfterConfirm0173( )
 		{

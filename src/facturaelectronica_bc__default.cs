@@ -6,9 +6,9 @@ using GeneXus.Data.NTier;
 namespace GeneXus.Programs {
 	/// <summary>
 	/// The SQL of facturaelectronica_bc. Per level L of the invoice (86 down to 74, then the header
-	/// 73) cursors 2(86-L) and 2(86-L)+1 read a row by its key (the first under lock); 28 to 33 are
-	/// the header's company check and writes, 39 its read by key, 40 to 44 the phones' and from 45
-	/// six per level 75 to 86 the children's; 117 is LoadKey's company check.
+	/// 73) cursors 2(86-L) and 2(86-L)+1 read a row by its key (the first under lock); 28 is the
+	/// header's company check, 30 its key check, 31 to 33 its writes, 39 its read by key, 40 to 44
+	/// the phones' and from 45 six per level 75 to 86 the children's; 117 is LoadKey's company check.
 	/// </summary>
 	public class facturaelectronica_bc__default : DataStoreHelperBase, IDataStoreHelper
 	{

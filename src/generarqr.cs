@@ -202,7 +202,7 @@ namespace GeneXus.Programs
 			AV19GenerarJPG = (short)(NumberUtil.Val( GXt_char1, ".")) ;
 			if ( AV19GenerarJPG == 1 )
 			{
-				// This replaces the first ".bmp" in the whole path. A directory containing ".bmp"
+				// This replaces every ".bmp" in the whole path. A directory containing ".bmp"
 				// would be altered as well, so keep server paths free of that text.
 				AV9AbsolutePathJpg = StringUtil.StringReplace( AV10AbsolutePath, ".bmp", ".JPG");
 				new SdtImageTools(context ).changeformat( AV10AbsolutePath,  AV9AbsolutePathJpg,  100,  "image/jpeg") ;

@@ -97,7 +97,7 @@ namespace GeneXus.Programs {
 						BeforeInsert0214( ) ;
 						if ( AnyError == 0 )
 						{
-							/* Using cursor BC000210 */
+							/* Using cursor BC000222 */
 							pr_default.execute(20, new Object[] {A1EmpresaId, A111RepRUCEmisor, A112RepFechaResumen, A113RepSecEnvio, A114RepTpoCmp, A131RepCantDocsUtil, A132RepCantDocsMay_topeUI, A133RepCantDocsAnulados, A134RepCantDocsEmi});
 							pr_default.close(20);
 							// The cached ResumenTipoComp table is marked stale right after the
@@ -156,7 +156,7 @@ namespace GeneXus.Programs {
 						BeforeUpdate0214( ) ;
 						if ( AnyError == 0 )
 						{
-							/* Using cursor BC000211 */
+							/* Using cursor BC000223 */
 							pr_default.execute(21, new Object[] {A131RepCantDocsUtil, A132RepCantDocsMay_topeUI, A133RepCantDocsAnulados, A134RepCantDocsEmi, A1EmpresaId, A111RepRUCEmisor, A112RepFechaResumen, A113RepSecEnvio, A114RepTpoCmp});
 							pr_default.close(21);
 							dsDefault.SmartCacheProvider.SetUpdated("ResumenTipoComp");
@@ -249,7 +249,7 @@ namespace GeneXus.Programs {
 						// leaves children without their parent.
 						if ( AnyError == 0 )
 						{
-							/* Using cursor BC000212 */
+							/* Using cursor BC000224 */
 							pr_default.execute(22, new Object[] {A1EmpresaId, A111RepRUCEmisor, A112RepFechaResumen, A113RepSecEnvio, A114RepTpoCmp});
 							pr_default.close(22);
 							dsDefault.SmartCacheProvider.SetUpdated("ResumenTipoComp");

@@ -8,9 +8,8 @@ namespace GeneXus.Programs {
 	/// <summary>
 	/// Business component for one daily summary: the Resumen header (key EmpresaId, RepRUCEmisor,
 	/// RepFechaResumen, RepSecEnvio), its receipt types (level 14, ResumenTipoComp) and, per type,
-	/// the amounts (15), used ranges (16) and cancelled ranges (17). This part holds the header
-	/// level, the start of level 14, level 17, the copies between the SDT and the attributes, the
-	/// public members and the fields. A values are current, Z values the snapshot as read.
+	/// the amounts (15), used ranges (16) and cancelled ranges (17). A values are current, Z values
+	/// the snapshot as read.
 	/// </summary>
 	public partial class resumen_bc_bc : GeneXus.Http.GXHttpHandler, GeneXus.Utils.IGxSilentTrn
 	{

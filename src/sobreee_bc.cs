@@ -547,6 +547,10 @@ public class sobreee_bc : GXHttpHandler, IGxSilentTrn
 			}
 			else
 			{
+				// Optimistic concurrency: Z fields hold the values as first read; any difference from the
+				// row re-read under BC000D4, or a missing row (status 101), marks the record as changed.
+				// The comparison is split over several ifs only to keep each condition short; Gx_longc
+				// carries the result from one to the next.
 				Gx_longc = false;
 				if ( (pr_default.getStatus(2) == 101) || ( Z237SobreEEFecha != BC000D4_A237SobreEEFecha[0] ) || ( Z238SobreEEFechaHora != BC000D4_A238SobreEEFechaHora[0] ) || ( Z239SobreEEIdReceptor != BC000D4_A239SobreEEIdReceptor[0] ) || ( Z309SobreEEIdEmisor != BC000D4_A309SobreEEIdEmisor[0] ) || ( StringUtil.StrCmp(Z308SobreeEENomArch, BC000D4_A308SobreeEENomArch[0]) != 0 ) )
 				{
@@ -1581,10 +1585,6 @@ public class sobreee_bc : GXHttpHandler, IGxSilentTrn
 		obj40.gxTpr_Sobreeeenviado = A240SobreEEEnviado;
 		obj40.gxTpr_Sobreeeestado = A241SobreEEEstado;
 		obj40.gxTpr_Sobreeeacksobrerecgen = A242SobreEEACKSobreRecGen;
-		// Optimistic concurrency: Z fields hold the values as first read; any difference from the
-		// row re-read under BC000D4, or a missing row (status 101), marks the record as changed.
-		// The comparison is split over several ifs only to keep each condition short; Gx_longc
-		// carries the result from one to the next.
 		obj40.gxTpr_Sobreeeackcferecgen = A243SobreEEACKCFERecGen;
 		obj40.gxTpr_Sobreeeacksobre = A244SobreEEACKSobre;
 		obj40.gxTpr_Sobreeeackcfe = A245SobreEEACKCFE;
@@ -1831,8 +1831,7 @@ public class sobreee_bc : GXHttpHandler, IGxSilentTrn
 		if ( RcdFound40 == 1 )
 		{
 			ScanKeyStart0D41( ) ;
-			// The index starts at 1 because collection items are 1-based, as ReadRow0D41
-			// increments before reading.
+			// The row counter follows the rows added, 1-based like the collection.
 			nGXsfl_41_idx = 1;
 			while ( RcdFound41 != 0 )
 			{
