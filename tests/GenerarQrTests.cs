@@ -46,8 +46,7 @@ namespace Tests
 		[Fact]
 		public void ReceiptLinkGivesBmpThatDecodesToTheLink( )
 		{
-			string[] printed = GenerarQr(Link);
-			Assert.Equal(new string[] {folder + "cbb\\219999990019-45-A101.bmp", "", "0"}, printed);
+			Assert.Equal(new string[] {folder + "cbb\\219999990019-45-A101.bmp", "", "0"}, GenerarQr(Link));
 			Assert.Equal(Link, Decode(folder + "cbb/219999990019-45-A101.bmp"));
 		}
 
@@ -55,8 +54,7 @@ namespace Tests
 		public void GenerateJpgQrGivesTheJpgPathAndFile( )
 		{
 			SetParm("GENERATEJPGQR", "1");
-			string[] printed = GenerarQr(Link);
-			Assert.Equal(new string[] {folder + "cbb\\219999990019-45-A101.JPG", "", "0"}, printed);
+			Assert.Equal(new string[] {folder + "cbb\\219999990019-45-A101.JPG", "", "0"}, GenerarQr(Link));
 			byte[] jpg = File.ReadAllBytes(folder + "cbb/219999990019-45-A101.JPG");
 			Assert.Equal(new byte[] {0xFF, 0xD8}, new byte[] {jpg[0], jpg[1]});
 			Assert.Equal(Link, Decode(folder + "cbb/219999990019-45-A101.JPG"));

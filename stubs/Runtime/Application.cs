@@ -163,7 +163,7 @@ namespace GeneXus.Application
 		/// <summary>type 1 is an error, 0 a notice; id names the kind, e.g. DuplicatePrimaryKey.</summary>
 		public void addItem( string text, string id, int type, string att )
 		{
-			items.Add(new string[] {text, id, type.ToString(CultureInfo.InvariantCulture)});
+			items.Add(new string[] {text, id});
 		}
 
 		public void removeAllItems( )
@@ -185,11 +185,6 @@ namespace GeneXus.Application
 		public string getItemId( int i )
 		{
 			return items[i-1][1];
-		}
-
-		public int getItemType( int i )
-		{
-			return int.Parse(items[i-1][2], CultureInfo.InvariantCulture);
 		}
 	}
 
@@ -275,8 +270,7 @@ namespace GeneXus.Application
 			try
 			{
 				dfwclose();
-				Encoding enc = EncodingOf(encoding);
-				writer = new StreamWriter(fileName, append == 1, enc);
+				writer = new StreamWriter(fileName, append == 1, EncodingOf(encoding));
 				return 0;
 			}
 			catch ( Exception )
