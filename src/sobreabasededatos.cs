@@ -176,7 +176,6 @@ namespace GeneXus.Programs {
          // so each receipt can keep its signed XML as it arrived. The second pass below must meet
          // the CFE elements in the same order, because AV68nroCfe indexes this list by position.
          XmlReader reader = XmlReader.Create(new StringReader(AV9xmlSobreEE));
-         string result = "";
          string lastelement = "";
          while (reader.Read()) {
             reader.MoveToContent();
@@ -194,9 +193,6 @@ namespace GeneXus.Programs {
                {
                   AV67CFEFirmados.Add(AV66CFEFirmado, 0);
                }
-            }
-            if (reader.NodeType == XmlNodeType.Text) {
-               result += reader.Value + "\n";
             }
          }
          // The collection is 1-based, so the counter starts at 1 and goes up once per CFE_Adenda
